@@ -3,8 +3,8 @@ using System.Windows.Controls;
 
 using BelneLia.LanroVex.MMControls;
 
-using BelneLia.CydaRa.CxsViewModel;
-using BelneLia.CydaRa.CxsViewModel.ViewData;
+using BelneLia.AspenCxs.CxsViewModel;
+using BelneLia.AspenCxs.CxsViewModel.ViewData;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
 {

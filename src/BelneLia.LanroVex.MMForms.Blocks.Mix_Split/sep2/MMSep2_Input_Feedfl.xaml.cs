@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep2
 {
-    public class MMSep2_Input_Feedfl_ViewModel : MMTabPageViewModel
+    public partial class MMSep2_Input_Feedfl_ViewModel : MMTabPageViewModel
     {
         public static readonly CxvPropertyDeclaration spnMaxit_var1_Property = CxvPropertyDeclaration.Register("spnMaxit_var1", typeof(MMSep2_Input_Feedfl_ViewModel),
             new CxvVariableProperty { DataPath = "@main.Input.MAXIT1" });

@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.WpfControls.Engineering;
 using BelneLia.LanroVex.MMControls;
 using BelneLia.LanroVex.Localization;

@@ -1,5 +1,5 @@
 using System.Windows;
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs.CxsViewModel;
 using System.Windows.Input;
 using BelneLia.LanroVex.MMControls;
 

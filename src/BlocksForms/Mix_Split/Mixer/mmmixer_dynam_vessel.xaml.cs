@@ -1,6 +1,6 @@
 using System;
 using BelneLia.LanroVex.MMControls;
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs.CxsViewModel;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
 {

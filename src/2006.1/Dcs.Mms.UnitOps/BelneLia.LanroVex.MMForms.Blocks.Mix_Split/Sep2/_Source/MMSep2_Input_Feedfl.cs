@@ -24,7 +24,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep2
         #endregion
     }
     
-    public class MMSep2_Input_Feedfl_ViewModel : MMTabPageViewModel
+    public partial class MMSep2_Input_Feedfl_ViewModel : MMTabPageViewModel
     {
     }
 

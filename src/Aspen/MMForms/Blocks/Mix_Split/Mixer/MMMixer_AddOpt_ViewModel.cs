@@ -3,8 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using Microsoft.Practices.Composite.Presentation.Commands;
-using BelneLia.CydaRa;
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs;
+using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 using BelneLia.LanroVex.Localization;
 

@@ -1,0 +1,30 @@
+// Stand-in for the host GUI framework's converter of data-tree values. Not the simulator's code;
+// see README.md.
+namespace BelneLia.AspenCxs
+{
+    using System;
+    using System.Globalization;
+
+    public static class CxsConverter
+    {
+        /// <summary>The value as text; null for no value.</summary>
+        public static string ValueToString(object value)
+        {
+            return value == null || value is DBNull ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The value as a flag: true, a non-zero number or "true"; null for no value.</summary>
+        public static bool? ValueToBoolean(object value)
+        {
+            var text = ValueToString(value);
+            double number;
+            bool flag;
+            if (double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+            {
+                return number != 0;
+            }
+
+            return bool.TryParse(text, out flag) ? flag : (bool?)null;
+        }
+    }
+}

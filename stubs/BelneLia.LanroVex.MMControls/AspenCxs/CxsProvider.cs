@@ -1,0 +1,104 @@
+// Stand-in for the simulator's data tree as the host GUI's form framework serves it to the forms:
+// the host's data, in memory. Not the simulator's code; see README.md.
+namespace BelneLia.AspenCxs
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.Linq;
+
+    /// <summary>
+    /// The data tree: nodes addressed by dotted paths from the root ("Data.Blocks.B1.Input.PRES"),
+    /// each with attributes and ordered children. A segment "#n" is the n-th child.
+    /// </summary>
+    public class CxsProvider
+    {
+        private readonly CxsNode root = new CxsNode(null);
+
+        /// <summary>
+        /// Reads an attribute of the node at the path: "value", "child_ids", "child_count", "can_enter",
+        /// "option_list" (DBNull.Value when there is none), "type"... Null when the node does not exist.
+        /// </summary>
+        public object BatchGet(string path, string attribute, string qualifier)
+        {
+            var node = this.Find(path, false);
+            if (node == null)
+            {
+                return null;
+            }
+
+            switch (attribute)
+            {
+                case "child_ids":
+                    return new Collection<string>(node.Children.Select(child => child.Id).ToList());
+                case "child_count":
+                    return node.Children.Count;
+                default:
+                    object value;
+                    if (node.Attributes.TryGetValue(attribute, out value))
+                    {
+                        return value;
+                    }
+
+                    return attribute == "option_list" ? DBNull.Value : null;
+            }
+        }
+
+        /// <summary>
+        /// Writes an attribute of the node at the path, making the missing nodes of a named path.
+        /// </summary>
+        public void BatchSet(string path, string attribute, string qualifier, object value)
+        {
+            var node = this.Find(path, true);
+            if (node != null)
+            {
+                node.Attributes[attribute] = value;
+            }
+        }
+
+        private CxsNode Find(string path, bool create)
+        {
+            if (string.IsNullOrEmpty(path))
+            {
+                return null;
+            }
+
+            var node = this.root;
+            foreach (var segment in path.Split('.'))
+            {
+                int index;
+                var child = segment.StartsWith("#", StringComparison.Ordinal) && int.TryParse(segment.Substring(1), out index)
+                    ? node.Children.ElementAtOrDefault(index)
+                    : node.Children.FirstOrDefault(c => c.Id == segment);
+                if (child == null && create && !segment.StartsWith("#", StringComparison.Ordinal))
+                {
+                    child = new CxsNode(segment);
+                    node.Children.Add(child);
+                }
+
+                if (child == null)
+                {
+                    return null;
+                }
+
+                node = child;
+            }
+
+            return node;
+        }
+
+        private class CxsNode
+        {
+            public CxsNode(string id)
+            {
+                this.Id = id;
+            }
+
+            public string Id { get; }
+
+            public Dictionary<string, object> Attributes { get; } = new Dictionary<string, object>();
+
+            public List<CxsNode> Children { get; } = new List<CxsNode>();
+        }
+    }
+}

@@ -1,0 +1,217 @@
+// Stand-in for the host GUI framework's view-model declarations: what a form's view model declares
+// with CxvPropertyDeclaration.Register and what each kind of declaration gives the view model.
+// Not the simulator's code; see README.md.
+namespace BelneLia.AspenCxs.CxsViewModel
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.Linq;
+    using System.Runtime.CompilerServices;
+
+    using BelneLia.AspenCxs.CxsViewModel.ViewData;
+    using BelneLia.LanroVex.MMControls;
+
+    public enum CxvVariableTypeCode
+    {
+        None,
+        ValueAndUnits,
+    }
+
+    /// <summary>A named property of a view-model type, declared once by the type.</summary>
+    public sealed class CxvPropertyDeclaration
+    {
+        private static readonly List<CxvPropertyDeclaration> Declarations = new List<CxvPropertyDeclaration>();
+
+        private CxvPropertyDeclaration(string name, Type ownerType, CxvPropertyBase property)
+        {
+            this.Name = name;
+            this.OwnerType = ownerType;
+            this.Property = property;
+        }
+
+        public string Name { get; }
+
+        public Type OwnerType { get; }
+
+        public CxvPropertyBase Property { get; }
+
+        public static CxvPropertyDeclaration Register(string name, Type ownerType, CxvPropertyBase property)
+        {
+            var declaration = new CxvPropertyDeclaration(name, ownerType, property);
+            lock (Declarations)
+            {
+                Declarations.Add(declaration);
+            }
+
+            return declaration;
+        }
+
+        /// <summary>The declaration of that name made by the type or one of its bases.</summary>
+        internal static CxvPropertyDeclaration Find(Type type, string name)
+        {
+            for (var owner = type; owner != null; owner = owner.BaseType)
+            {
+                RuntimeHelpers.RunClassConstructor(owner.TypeHandle);
+                lock (Declarations)
+                {
+                    var declaration = Declarations.FirstOrDefault(d => d.OwnerType == owner && d.Name == name);
+                    if (declaration != null)
+                    {
+                        return declaration;
+                    }
+                }
+            }
+
+            return null;
+        }
+    }
+
+    /// <summary>A kind of declaration; it makes the data object that the view model gives for it.</summary>
+    public abstract class CxvPropertyBase
+    {
+        internal virtual object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvPropertyData(owner, declaration);
+        }
+    }
+
+    /// <summary>A node of the data tree.</summary>
+    public class CxvVariableProperty : CxvPropertyBase
+    {
+        public string DataPath { get; set; }
+
+        public CxvVariableTypeCode ExposeAs { get; set; }
+
+        internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvVariableData(owner, declaration);
+        }
+    }
+
+    /// <summary>A parameter of the view model.</summary>
+    public class CxvParameterProperty : CxvPropertyBase
+    {
+        public string Parameter { get; set; }
+
+        internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvParameterData(owner, declaration);
+        }
+    }
+
+    /// <summary>The children of a node to choose from; the choice goes to SelectedItemBinding.</summary>
+    public class CxvAdvCollectionProperty : CxvPropertyBase
+    {
+        public string DataPath { get; set; }
+
+        public string SelectedItemBinding { get; set; }
+
+        public string CreateNewPrompt { get; set; }
+
+        public string CreateNewPromptResourceKey { get; set; }
+
+        internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvAdvCollectionData(owner, declaration);
+        }
+    }
+
+    /// <summary>The ways to specify one thing, each kept in its own node.</summary>
+    public class CxvSpecProperty : CxvPropertyBase
+    {
+        public Collection<CxvSpecOption> Options { get; } = new Collection<CxvSpecOption>();
+    }
+
+    public class CxvSpecOption
+    {
+        public string Display { get; set; }
+
+        public string DisplayResourceKey { get; set; }
+
+        public string DataPath { get; set; }
+
+        public string BasisPath { get; set; }
+    }
+
+    /// <summary>One item view model of type ItemType per index of IndexBasis.</summary>
+    public class CxvVectorProperty : CxvPropertyBase
+    {
+        public Type ItemType { get; set; }
+
+        public CxvChildCountIndexBasis IndexBasis { get; set; }
+
+        internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvVectorData(owner, declaration);
+        }
+    }
+
+    /// <summary>The indexes are the children of DataPath; each item gets its index as parameter Name.</summary>
+    public class CxvChildCountIndexBasis
+    {
+        public string DataPath { get; set; }
+
+        public bool UseChildId { get; set; }
+
+        public string Name { get; set; }
+    }
+
+    /// <summary>The state of a tab from the flags at its data paths.</summary>
+    public class CxvTabItemProperty : CxvPropertyBase
+    {
+        public Collection<string> CompleteDataPaths { get; } = new Collection<string>();
+
+        public Collection<string> EnteredDataPaths { get; } = new Collection<string>();
+
+        public Collection<string> AccessibleDataPaths { get; } = new Collection<string>();
+
+        internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvTabItemData(owner, declaration);
+        }
+    }
+
+    /// <summary>Options, each of which stands for a set of values of several variables.</summary>
+    public class CxvMultiMapProperty : CxvPropertyBase
+    {
+        public Collection<CxvMultiMapVariable> Variables { get; } = new Collection<CxvMultiMapVariable>();
+
+        public Collection<CxvMultiMapOption> Options { get; } = new Collection<CxvMultiMapOption>();
+
+        internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvMultiMapData(owner, declaration);
+        }
+    }
+
+    public class CxvMultiMapVariable
+    {
+        public string Name { get; set; }
+
+        public string DataPath { get; set; }
+    }
+
+    public class CxvMultiMapOption
+    {
+        public string Display { get; set; }
+
+        public string DisplayResourceKey { get; set; }
+
+        public string Value { get; set; }
+
+        public string Prompt { get; set; }
+
+        public string PromptResourceKey { get; set; }
+
+        public Collection<CxvMultiMapValue> Values { get; } = new Collection<CxvMultiMapValue>();
+    }
+
+    /// <summary>The value of one variable for an option; no Value stands for an empty node.</summary>
+    public class CxvMultiMapValue
+    {
+        public string Variable { get; set; }
+
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,189 @@
+// Stand-in for the host GUI framework's data objects: what a view model gives for each of its
+// declarations (MMViewModel.GetValue) and what its view binds to. Not the simulator's code;
+// see README.md.
+namespace BelneLia.AspenCxs.CxsViewModel.ViewData
+{
+    using System;
+    using System.Collections.ObjectModel;
+    using System.Linq;
+
+    using BelneLia.LanroVex.MMControls;
+
+    /// <summary>The data of a declaration: it holds the declaration and the view model that gives it.</summary>
+    public class CxvPropertyData
+    {
+        internal CxvPropertyData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            this.Owner = owner;
+            this.Declaration = declaration;
+        }
+
+        public CxvPropertyDeclaration Declaration { get; }
+
+        internal MMViewModel Owner { get; }
+    }
+
+    /// <summary>The value of the node at the declaration's data path.</summary>
+    public class CxvVariableData : CxvPropertyData
+    {
+        internal CxvVariableData(MMViewModel owner, CxvPropertyDeclaration declaration)
+            : base(owner, declaration)
+        {
+        }
+
+        public object Value
+        {
+            get { return this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "value"); }
+            set { this.Owner.WriteData(this.Declaration, this.Property.DataPath, value); }
+        }
+
+        private CxvVariableProperty Property => (CxvVariableProperty)this.Declaration.Property;
+    }
+
+    /// <summary>The value of a parameter of the view model.</summary>
+    public class CxvParameterData : CxvPropertyData
+    {
+        internal CxvParameterData(MMViewModel owner, CxvPropertyDeclaration declaration)
+            : base(owner, declaration)
+        {
+        }
+
+        public object Value
+        {
+            get
+            {
+                return this.Owner.ResolveParameter(this.Parameter);
+            }
+
+            set
+            {
+                this.Owner.ResolveUpdateParameter(this.Parameter, value);
+                this.Owner.NotifyDataChanged(this.Declaration, "Value");
+            }
+        }
+
+        private string Parameter => ((CxvParameterProperty)this.Declaration.Property).Parameter;
+    }
+
+    /// <summary>The child ids of the node at the data path, and the one chosen.</summary>
+    public class CxvAdvCollectionData : CxvPropertyData
+    {
+        internal CxvAdvCollectionData(MMViewModel owner, CxvPropertyDeclaration declaration)
+            : base(owner, declaration)
+        {
+        }
+
+        public Collection<string> Items =>
+            this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "child_ids") as Collection<string> ?? new Collection<string>();
+
+        /// <summary>The value at SelectedItemBinding, a path of the view model's properties.</summary>
+        public object SelectedItem
+        {
+            get { return this.Owner.ResolveViewPropertyPath(this.Property.SelectedItemBinding); }
+            set { this.Owner.UpdateViewPropertyPath(this.Property.SelectedItemBinding, value); }
+        }
+
+        private CxvAdvCollectionProperty Property => (CxvAdvCollectionProperty)this.Declaration.Property;
+    }
+
+    /// <summary>One item view model per child of the index basis' node, in the children's order.</summary>
+    public class CxvVectorData : ObservableCollection<MMViewModel>
+    {
+        private readonly CxvPropertyData data;
+
+        internal CxvVectorData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            this.data = new CxvPropertyData(owner, declaration);
+        }
+
+        public CxvPropertyDeclaration Declaration => this.data.Declaration;
+
+        internal void Refresh()
+        {
+            var property = (CxvVectorProperty)this.Declaration.Property;
+            var basis = property.IndexBasis;
+            var ids = this.data.Owner.ExpandDataPathAndGet(basis.DataPath, "child_ids") as Collection<string> ?? new Collection<string>();
+            for (var index = 0; index < ids.Count; index++)
+            {
+                var id = basis.UseChildId ? ids[index] : "#" + index;
+                var item = this.Skip(index).FirstOrDefault(i => Equals(i.ResolveParameter(basis.Name), id));
+                if (item == null)
+                {
+                    item = (MMViewModel)Activator.CreateInstance(property.ItemType);
+                    item.Attach(this.data.Owner, basis.Name, id);
+                    this.Insert(index, item);
+                }
+                else if (this.IndexOf(item) != index)
+                {
+                    this.Move(this.IndexOf(item), index);
+                }
+            }
+
+            while (this.Count > ids.Count)
+            {
+                this.RemoveAt(this.Count - 1);
+            }
+        }
+    }
+
+    /// <summary>The state of a tab: complete when all its complete paths hold true, entered when one of
+    /// its entered paths does, accessible when all its accessible paths hold a value.</summary>
+    public class CxvTabItemData : CxvPropertyData
+    {
+        internal CxvTabItemData(MMViewModel owner, CxvPropertyDeclaration declaration)
+            : base(owner, declaration)
+        {
+        }
+
+        public bool IsComplete => this.Property.CompleteDataPaths.All(this.IsTrue);
+
+        public bool IsEntered => this.Property.EnteredDataPaths.Any(this.IsTrue);
+
+        public bool IsAccessible => this.Property.AccessibleDataPaths.All(path => this.Owner.ExpandDataPathAndGet(path, "value") != null);
+
+        private CxvTabItemProperty Property => (CxvTabItemProperty)this.Declaration.Property;
+
+        private bool IsTrue(string path)
+        {
+            return CxsConverter.ValueToBoolean(this.Owner.ExpandDataPathAndGet(path, "value")) == true;
+        }
+    }
+
+    /// <summary>The option whose values all match the variables' nodes; setting it writes them.</summary>
+    public class CxvMultiMapData : CxvPropertyData
+    {
+        internal CxvMultiMapData(MMViewModel owner, CxvPropertyDeclaration declaration)
+            : base(owner, declaration)
+        {
+        }
+
+        public Collection<CxvMultiMapOption> Options => this.Property.Options;
+
+        public object Value
+        {
+            get
+            {
+                return this.Options.FirstOrDefault(option => option.Values.All(v =>
+                    (CxsConverter.ValueToString(this.Owner.ExpandDataPathAndGet(this.PathOf(v), "value")) ?? string.Empty) == (v.Value ?? string.Empty)));
+            }
+
+            set
+            {
+                var option = (CxvMultiMapOption)value;
+                foreach (var v in option.Values)
+                {
+                    this.Owner.WriteData(null, this.PathOf(v), v.Value);
+                }
+
+                this.Owner.NotifyDataChanged(this.Declaration, "Value");
+            }
+        }
+
+        private CxvMultiMapProperty Property => (CxvMultiMapProperty)this.Declaration.Property;
+
+        private string PathOf(CxvMultiMapValue value)
+        {
+            return this.Property.Variables.First(variable => variable.Name == value.Variable).DataPath;
+        }
+    }
+}

@@ -1,0 +1,118 @@
+// Stand-in for the host GUI framework's form views and controls: plain WPF controls that carry the
+// properties the forms' XAML sets. Not the simulator's code; see README.md.
+namespace BelneLia.LanroVex.MMControls
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Controls.Primitives;
+    using System.Windows.Data;
+
+    using BelneLia.AspenCxs;
+
+    /// <summary>
+    /// A form: one sheet or dialog. The host creates it, then hands it its data: the form creates the view
+    /// model named by ViewModelType, gives it the data, sets it as DataContext and binds each named control
+    /// to the view model's properties by their names (X shows X_var1, X_MultiMap...; tabN shows tabN_var).
+    /// </summary>
+    public class MMTabPage : UserControl
+    {
+        public Type ViewModelType { get; set; }
+
+        public void Initialize(CxsProvider dataTree, IDictionary<string, object> parameters)
+        {
+            var viewModel = (MMViewModel)Activator.CreateInstance(this.ViewModelType);
+            viewModel.Initialize(dataTree, parameters);
+            this.DataContext = viewModel;
+            BindNamedControls(this, viewModel);
+        }
+
+        private static void BindNamedControls(DependencyObject element, MMViewModel viewModel)
+        {
+            foreach (var control in LogicalTreeHelper.GetChildren(element).OfType<FrameworkElement>())
+            {
+                if (control.Name.Length > 0)
+                {
+                    Bind(control, viewModel);
+                }
+
+                BindNamedControls(control, viewModel);
+            }
+        }
+
+        private static void Bind(FrameworkElement control, MMViewModel viewModel)
+        {
+            Func<string, bool> has = suffix => viewModel.GetType().GetProperty(control.Name + suffix) != null;
+            Action<DependencyProperty, string> bind = (property, path) => control.SetBinding(property, new Binding(control.Name + path));
+            var list = control as ItemsControl;
+            if (has("_var"))
+            {
+                bind(TagProperty, "_var");
+            }
+
+            if (control is ComboBox && has("_MultiMap"))
+            {
+                list.DisplayMemberPath = "Display";
+                bind(ItemsControl.ItemsSourceProperty, "_MultiMap.Options");
+                bind(Selector.SelectedItemProperty, "_MultiMap.Value");
+            }
+            else if (control is ComboBox && has(string.Empty))
+            {
+                list.DisplayMemberPath = "Display";
+                bind(ItemsControl.ItemsSourceProperty, ".Declaration.Property.Options");
+            }
+            else if (control is ComboBox && has("_var1"))
+            {
+                bind(ItemsControl.ItemsSourceProperty, "_var1.Items");
+                bind(Selector.SelectedItemProperty, "_var1.SelectedItem");
+            }
+            else if (control is TextBox && has("_var1"))
+            {
+                bind(TextBox.TextProperty, "_var1.Value");
+            }
+            else if (list != null && has("_GridData"))
+            {
+                bind(ItemsControl.ItemsSourceProperty, "_GridData");
+            }
+        }
+    }
+
+    /// <summary>A form that is a folder of tabs.</summary>
+    public class MMTabTemplate : MMTabPage
+    {
+    }
+
+    public class MMTabStrip : TabControl
+    {
+    }
+
+    public class MMTabItem : TabItem
+    {
+    }
+
+    public class MMGroupBox : GroupBox
+    {
+    }
+
+    public class MMLabel : Label
+    {
+    }
+
+    public class MMVariableEdit : TextBox
+    {
+    }
+
+    public class MMSpinBox : TextBox
+    {
+    }
+
+    public class MMComboEdit : ComboBox
+    {
+    }
+
+    public class MMScrollArea : ItemsControl
+    {
+    }
+}

@@ -1,0 +1,203 @@
+// Stand-in for the host GUI framework's view-model bases. Not the simulator's code; see README.md.
+// Plain classes: no WPF type in their fields or bases, so that view models run without WPF.
+namespace BelneLia.LanroVex.MMControls
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Linq;
+
+    using BelneLia.AspenCxs;
+    using BelneLia.AspenCxs.CxsViewModel;
+    using BelneLia.AspenCxs.CxsViewModel.ViewData;
+
+    /// <summary>
+    /// A view model: named parameters ("main" is the block's path in the data tree), the data objects of
+    /// its declarations, and the data tree they read and write. An item view model of a vector takes
+    /// the tree and the parameters it does not hold from the view model that holds the vector.
+    /// </summary>
+    public class MMViewModel : INotifyPropertyChanged
+    {
+        private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
+        private readonly Dictionary<CxvPropertyDeclaration, object> data = new Dictionary<CxvPropertyDeclaration, object>();
+        private CxsProvider provider;
+        private MMViewModel parent;
+        private bool updated;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public CxsProvider ResolvedCxsProvider => this.provider ?? this.parent?.ResolvedCxsProvider;
+
+        protected bool IsInitialUpdate { get; private set; }
+
+        /// <summary>The host hands the form its data: the tree and the parameters; the first update follows.</summary>
+        public void Initialize(CxsProvider dataTree, IDictionary<string, object> formParameters)
+        {
+            this.provider = dataTree;
+            foreach (var parameter in formParameters)
+            {
+                this.parameters[parameter.Key] = parameter.Value;
+            }
+
+            this.UpdateData();
+        }
+
+        /// <summary>Updates the view model from the tree: the first time with IsInitialUpdate true.</summary>
+        public void UpdateData()
+        {
+            this.IsInitialUpdate = !this.updated;
+            this.updated = true;
+            try
+            {
+                this.OnUpdateData();
+            }
+            finally
+            {
+                this.IsInitialUpdate = false;
+            }
+        }
+
+        /// <summary>The data object of a declaration of this view model.</summary>
+        public object GetValue(CxvPropertyDeclaration declaration)
+        {
+            object value;
+            if (!this.data.TryGetValue(declaration, out value))
+            {
+                this.data[declaration] = value = declaration.Property.CreateData(this, declaration);
+            }
+
+            (value as CxvVectorData)?.Refresh();
+            return value;
+        }
+
+        public object ResolveParameter(string name)
+        {
+            object value;
+            return this.parameters.TryGetValue(name, out value) ? value : this.parent?.ResolveParameter(name);
+        }
+
+        /// <summary>Sets a parameter where it is held, here when no view model holds it.</summary>
+        public void ResolveUpdateParameter(string name, object value)
+        {
+            var holder = this;
+            while (holder != null && !holder.parameters.ContainsKey(name))
+            {
+                holder = holder.parent;
+            }
+
+            (holder ?? this).parameters[name] = value;
+            this.OnPropertyChanged(string.Empty);
+        }
+
+        /// <summary>
+        /// Replaces each segment "@name" of a data path by the expanded data path of the declared variable
+        /// property of that name or else by the value of the parameter; null where one has no value.
+        /// </summary>
+        public string ExpandDataPath(string path)
+        {
+            if (path == null)
+            {
+                return null;
+            }
+
+            var segments = path.Split('.');
+            for (var i = 0; i < segments.Length; i++)
+            {
+                if (segments[i].StartsWith("@", StringComparison.Ordinal))
+                {
+                    var name = segments[i].Substring(1);
+                    var declared = CxvPropertyDeclaration.Find(this.GetType(), name)?.Property as CxvVariableProperty;
+                    segments[i] = declared != null ? this.ExpandDataPath(declared.DataPath) : CxsConverter.ValueToString(this.ResolveParameter(name));
+                    if (segments[i] == null)
+                    {
+                        return null;
+                    }
+                }
+            }
+
+            return string.Join(".", segments);
+        }
+
+        public object ExpandDataPathAndGet(string path, string attribute)
+        {
+            var fullPath = this.ExpandDataPath(path);
+            return fullPath == null ? null : this.ResolvedCxsProvider?.BatchGet(fullPath, attribute, null);
+        }
+
+        /// <summary>The value at a path of properties from this view model ("MMMenuButton1_var2.Value").</summary>
+        public object ResolveViewPropertyPath(string path)
+        {
+            object value = this;
+            foreach (var name in path.Split('.'))
+            {
+                value = value?.GetType().GetProperty(name)?.GetValue(value);
+            }
+
+            return value;
+        }
+
+        internal void UpdateViewPropertyPath(string path, object value)
+        {
+            var dot = path.LastIndexOf('.');
+            var target = dot < 0 ? this : this.ResolveViewPropertyPath(path.Substring(0, dot));
+            target?.GetType().GetProperty(path.Substring(dot + 1))?.SetValue(target, value);
+        }
+
+        /// <summary>Writes the node at a data path; the declaration's data has then changed.</summary>
+        internal void WriteData(CxvPropertyDeclaration declaration, string path, object value)
+        {
+            var fullPath = this.ExpandDataPath(path);
+            if (fullPath != null)
+            {
+                this.ResolvedCxsProvider?.BatchSet(fullPath, "value", null, value);
+            }
+
+            if (declaration != null)
+            {
+                this.NotifyDataChanged(declaration, "Value");
+            }
+        }
+
+        internal void NotifyDataChanged(CxvPropertyDeclaration declaration, string subPropertyName)
+        {
+            this.OnSubPropertyDataChanged(declaration, subPropertyName);
+        }
+
+        /// <summary>An item view model of a vector gets its view model and its index parameter.</summary>
+        internal void Attach(MMViewModel holder, string name, object value)
+        {
+            this.parent = holder;
+            this.parameters[name] = value;
+            this.UpdateData();
+        }
+
+        protected virtual void OnUpdateData()
+        {
+            foreach (var items in this.data.Values.OfType<CxvVectorData>().ToList())
+            {
+                items.Refresh();
+                foreach (var item in items.ToList())
+                {
+                    item.UpdateData();
+                }
+            }
+
+            this.OnPropertyChanged(string.Empty);
+        }
+
+        protected virtual void OnSubPropertyDataChanged(CxvPropertyDeclaration pd, string subPropertyName)
+        {
+            this.OnPropertyChanged(string.Empty);
+        }
+
+        protected void OnPropertyChanged(string propertyName)
+        {
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+    }
+
+    /// <summary>The view model of a form (a sheet or a folder of tabs).</summary>
+    public class MMTabPageViewModel : MMViewModel
+    {
+    }
+}

@@ -1,0 +1,46 @@
+namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
+{
+    using System;
+    using System.IO;
+    using System.Linq;
+    using System.Xml.Linq;
+
+    using BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep2;
+
+    using Xunit;
+
+    public class NamingConventionTests
+    {
+        private static readonly XNamespace Xaml = "http://schemas.microsoft.com/winfx/2006/xaml";
+
+        private static readonly string[] InputControls = { "MMComboEdit", "MMVariableEdit", "MMSpinBox", "MMScrollArea", "MMCheckBox" };
+
+        /// <summary>
+        /// A view's control X shows its view model's properties X, X_var1..., X_MultiMap, X_GridData: every input
+        /// control of a view whose view model X_ViewModel is in the build finds one.
+        /// </summary>
+        [Fact]
+        public void EveryInputControlOfAViewFindsItsViewModelProperties()
+        {
+            var src = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(src.FullName, "src")))
+            {
+                src = src.Parent;
+            }
+
+            var assembly = typeof(MMSep2_Input_ViewModel).Assembly;
+            var unmatched =
+                from file in Directory.GetFiles(Path.Combine(src.FullName, "src"), "*.xaml", SearchOption.AllDirectories)
+                let root = XDocument.Load(file).Root
+                let viewModel = assembly.GetType((string)root.Attribute(Xaml + "Class") + "_ViewModel")
+                where viewModel != null
+                from control in root.Descendants()
+                where InputControls.Contains(control.Name.LocalName) && control.Attribute(Xaml + "Name") != null
+                let name = (string)control.Attribute(Xaml + "Name")
+                where !viewModel.GetProperties().Any(p => p.Name == name || p.Name.StartsWith(name + "_", StringComparison.Ordinal))
+                select Path.GetFileName(file) + ": " + name;
+
+            Assert.Empty(unmatched);
+        }
+    }
+}
