@@ -3,7 +3,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
     using System.Collections.Generic;
     using System.Linq;
 
-    using BelneLia.AspenCxs;
     using BelneLia.AspenCxs.CxsViewModel;
     using BelneLia.AspenCxs.CxsViewModel.ViewData;
     using BelneLia.LanroVex.MMControls;
@@ -11,12 +10,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
 
     using Xunit;
 
-    public class Sep2Tests
+    public class Sep2Tests : FormTests
     {
-        private const string Block = "Data.Blocks.B1";
-
-        private readonly CxsProvider tree = new CxsProvider();
-
         [Fact]
         public void InputFolderTabStatesFollowTheBlockNodes()
         {
@@ -86,9 +81,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             var vm = this.Open(new MMSep2_Result_Summar_ViewModel(), ("Substr2", "MIXED"));
 
             Assert.Equal(-12.5, ((CxvVariableData)vm.lbtuDuty_var1).Value);
-            var rows = ((IEnumerable<MMViewModel>)vm.grdSpltFrac_GridData).Cast<MMSep2_Result_Summar_ViewModel.grdSpltFrac_GridData_ItemTemplate>().ToList();
+            var rows = Items<MMSep2_Result_Summar_ViewModel.grdSpltFrac_GridData_ItemTemplate>(vm.grdSpltFrac_GridData);
             Assert.Equal(new object[] { "WATER", "METHANOL" }, rows.Select(r => r.ResolveParameter("yy")));
-            var methanol = ((IEnumerable<MMViewModel>)rows[1].inner).Cast<MMSep2_Result_Summar_ViewModel.grdSpltFrac_GridData_ItemTemplate_inner_ItemTemplate>().ToList();
+            var methanol = Items<MMSep2_Result_Summar_ViewModel.grdSpltFrac_GridData_ItemTemplate_inner_ItemTemplate>(rows[1].inner);
             Assert.Equal(new object[] { "S1", "S2" }, methanol.Select(c => ((CxvParameterData)c.txtStreamId_var1).Value));
             Assert.Equal(new object[] { 1.0, 0.0 }, methanol.Select(c => ((CxvVariableData)c.txtCompfrac_var1).Value));
         }
@@ -108,29 +103,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
         {
             return ((IEnumerable<MMViewModel>)gridData).Select(row =>
                 ((CxvVariableData)((MMSep2_Input_Specif_ViewModel.grdSpecs_GridData_ItemTemplate)row).MMTextBox1_var1).Value);
-        }
-
-        private object Get(string path)
-        {
-            return CxsConverter.ValueToString(this.tree.BatchGet(Block + "." + path, "value", null));
-        }
-
-        private void Set(string path, object value)
-        {
-            this.tree.BatchSet(Block + "." + path, "value", null, value);
-        }
-
-        private T Open<T>(T viewModel, params (string Name, object Value)[] parameters)
-            where T : MMViewModel
-        {
-            var all = new Dictionary<string, object> { ["main"] = Block };
-            foreach (var (name, value) in parameters)
-            {
-                all[name] = value;
-            }
-
-            viewModel.Initialize(this.tree, all);
-            return viewModel;
         }
     }
 }

@@ -47,6 +47,11 @@ namespace BelneLia.LanroVex.MMControls
             Func<string, bool> has = suffix => viewModel.GetType().GetProperty(control.Name + suffix) != null;
             Action<DependencyProperty, string> bind = (property, path) => control.SetBinding(property, new Binding(control.Name + path));
             var list = control as ItemsControl;
+            if (has("_state"))
+            {
+                bind(IsEnabledProperty, "_state.IsEnabled");
+            }
+
             if (has("_var"))
             {
                 bind(TagProperty, "_var");
@@ -61,7 +66,7 @@ namespace BelneLia.LanroVex.MMControls
             else if (control is ComboBox && has(string.Empty))
             {
                 list.DisplayMemberPath = "Display";
-                bind(ItemsControl.ItemsSourceProperty, ".Declaration.Property.Options");
+                bind(ItemsControl.ItemsSourceProperty, ".Options");
             }
             else if (control is ComboBox && has("_var1"))
             {
@@ -76,6 +81,10 @@ namespace BelneLia.LanroVex.MMControls
             {
                 bind(ItemsControl.ItemsSourceProperty, "_GridData");
             }
+            else if (list != null && has("_var1"))
+            {
+                bind(ItemsControl.ItemsSourceProperty, "_var1.Value");
+            }
         }
     }
 
@@ -89,6 +98,42 @@ namespace BelneLia.LanroVex.MMControls
     }
 
     public class MMTabItem : TabItem
+    {
+        public string Title { get; set; }
+    }
+
+    public class MMFrame : ContentControl
+    {
+    }
+
+    /// <summary>A combo box with its label, showing the data object of its DataSource.</summary>
+    public class MMComboBox : ComboBox
+    {
+        public static readonly DependencyProperty DataSourceProperty =
+            DependencyProperty.Register("DataSource", typeof(object), typeof(MMComboBox));
+
+        public string Label { get; set; }
+
+        public object DataSource
+        {
+            get { return this.GetValue(DataSourceProperty); }
+            set { this.SetValue(DataSourceProperty, value); }
+        }
+    }
+
+    public class GenericTemplate : ContentControl
+    {
+    }
+
+    public class MMFlashInfo : Control
+    {
+    }
+
+    public class MMAdvancedComboEdit : ComboBox
+    {
+    }
+
+    public class MMListPicker : ListBox
     {
     }
 

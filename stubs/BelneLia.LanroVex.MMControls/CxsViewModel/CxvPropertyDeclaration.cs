@@ -16,6 +16,23 @@ namespace BelneLia.AspenCxs.CxsViewModel
     {
         None,
         ValueAndUnits,
+
+        /// <summary>The value is made of parts: the node's children.</summary>
+        multipart,
+
+        /// <summary>The reference string: the node's id.</summary>
+        refstr,
+    }
+
+    /// <summary>How a variable's text is cased for display.</summary>
+    public enum CxsDisplayedCase
+    {
+        Unchanged,
+    }
+
+    public enum CxvLogicalOperator
+    {
+        NotEquals,
     }
 
     /// <summary>A named property of a view-model type, declared once by the type.</summary>
@@ -70,6 +87,9 @@ namespace BelneLia.AspenCxs.CxsViewModel
     /// <summary>A kind of declaration; it makes the data object that the view model gives for it.</summary>
     public abstract class CxvPropertyBase
     {
+        /// <summary>The test that enables what shows the property; none enables it.</summary>
+        public CxvLogicalTest IsEnabledCondition { get; set; }
+
         internal virtual object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
             return new CxvPropertyData(owner, declaration);
@@ -82,6 +102,8 @@ namespace BelneLia.AspenCxs.CxsViewModel
         public string DataPath { get; set; }
 
         public CxvVariableTypeCode ExposeAs { get; set; }
+
+        public CxsDisplayedCase DisplayedCase { get; set; }
 
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
@@ -111,6 +133,8 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         public string CreateNewPromptResourceKey { get; set; }
 
+        public Collection<string> CompletePaths { get; } = new Collection<string>();
+
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
             return new CxvAdvCollectionData(owner, declaration);
@@ -121,6 +145,11 @@ namespace BelneLia.AspenCxs.CxsViewModel
     public class CxvSpecProperty : CxvPropertyBase
     {
         public Collection<CxvSpecOption> Options { get; } = new Collection<CxvSpecOption>();
+
+        internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvSpecPropertyData(owner, declaration);
+        }
     }
 
     public class CxvSpecOption
@@ -132,6 +161,30 @@ namespace BelneLia.AspenCxs.CxsViewModel
         public string DataPath { get; set; }
 
         public string BasisPath { get; set; }
+    }
+
+    /// <summary>A frame of controls; it holds its declaration and its enabled state.</summary>
+    public class CxvGroupBoxProperty : CxvPropertyBase
+    {
+    }
+
+    /// <summary>
+    /// A test of the value of a parameter or else of the node at a data path: with no operator, whether it
+    /// holds true; with NotEquals, whether it holds a value.
+    /// </summary>
+    public class CxvLogicalTest
+    {
+        public string DataPath { get; set; }
+
+        public string Parameter { get; set; }
+
+        public CxvLogicalOperator? Operator { get; set; }
+
+        internal bool IsTrue(MMViewModel owner)
+        {
+            var value = this.Parameter != null ? owner.ResolveParameter(this.Parameter) : owner.ExpandDataPathAndGet(this.DataPath, "value");
+            return this.Operator == null ? CxsConverter.ValueToBoolean(value) == true : !string.IsNullOrEmpty(CxsConverter.ValueToString(value));
+        }
     }
 
     /// <summary>One item view model of type ItemType per index of IndexBasis.</summary>

@@ -20,6 +20,9 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
 
         public CxvPropertyDeclaration Declaration { get; }
 
+        /// <summary>Whether what shows the property is enabled: its IsEnabledCondition holds.</summary>
+        public bool IsEnabled => this.Declaration.Property.IsEnabledCondition?.IsTrue(this.Owner) ?? true;
+
         internal MMViewModel Owner { get; }
     }
 
@@ -31,13 +34,49 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         {
         }
 
+        /// <summary>The node's value; its children's ids for a multipart, its id for a refstr.</summary>
         public object Value
         {
-            get { return this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "value"); }
-            set { this.Owner.WriteData(this.Declaration, this.Property.DataPath, value); }
+            get
+            {
+                switch (this.Property.ExposeAs)
+                {
+                    case CxvVariableTypeCode.multipart:
+                        return this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "child_ids");
+                    case CxvVariableTypeCode.refstr:
+                        return this.Owner.ExpandDataPath(this.Property.DataPath)?.Split('.').Last();
+                    default:
+                        return this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "value");
+                }
+            }
+
+            set
+            {
+                this.Owner.WriteData(this.Declaration, this.Property.DataPath, value);
+            }
         }
 
         private CxvVariableProperty Property => (CxvVariableProperty)this.Declaration.Property;
+    }
+
+    /// <summary>A spec: its options, and the one specified, whose node holds a value.</summary>
+    public class CxvSpecPropertyData : CxvPropertyData
+    {
+        internal CxvSpecPropertyData(MMViewModel owner, CxvPropertyDeclaration declaration)
+            : base(owner, declaration)
+        {
+        }
+
+        public Collection<CxvSpecOption> Options => ((CxvSpecProperty)this.Declaration.Property).Options;
+
+        public CxvSpecOption SelectedOption => this.Options.FirstOrDefault(option => this.ValueOf(option) != null);
+
+        public object Value => this.SelectedOption == null ? null : this.ValueOf(this.SelectedOption);
+
+        private object ValueOf(CxvSpecOption option)
+        {
+            return this.Owner.ExpandDataPathAndGet(option.DataPath, "value");
+        }
     }
 
     /// <summary>The value of a parameter of the view model.</summary>
