@@ -27,7 +27,7 @@ public static CxvPropertyDeclaration splitSpec_Property =
         new CxvPropertySelector {
             Choices = {
                 new  CxvPropertyChoice (){
-                        DataPath = "@main.CC_Nodes.HEATWORK"
+                        DataPath = "@main.CC Nodes.HEATWORK"
                         ,
                         Property = new  CxvSpecProperty (){
                             Options = {
@@ -74,7 +74,7 @@ public static CxvPropertyDeclaration splitSpec_Property =
                 },
  
                 new  CxvPropertyChoice (){
-                        DataPath = "@main.CC_Nodes.HASWORK1"
+                        DataPath = "@main.CC Nodes.HASWORK1"
                         ,
                         Property = new  CxvSpecProperty (){
                             Options = {
@@ -91,7 +91,7 @@ public static CxvPropertyDeclaration splitSpec_Property =
                 },
  
                 new  CxvPropertyChoice (){
-                        DataPath = "@main.CC_Nodes.HASHEAT1"
+                        DataPath = "@main.CC Nodes.HASHEAT1"
                         ,
                         Property = new  CxvSpecProperty (){
                             Options = {

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
-using Microsoft.Practices.Composite.Logging;
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 
@@ -80,22 +79,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
                 CreateNewInputMask = 0,CreateNewPrompt = "Key component number:",CreateNewPromptResourceKey = "MMFsplit_Input_Keycom_ViewModel__CxvAdvCollectionProperty_CreateNewPrompt_Key_component_number_",
                 CompletePaths = { "DEFK1" }
             });
-        }
-    }
-}
-
-namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
-{
-    /// <summary>
-    /// Interaction logic for Specify Key Components Tab
-    /// </summary>
-    [ProgId("MMFsplit.MMFsplit_Input_Keycom")]
-    public partial class MMFsplit_Input_Keycom : MMTabPage
-    {
-        public MMFsplit_Input_Keycom()
-        {
-            ViewModelType = typeof(MMFsplit_Input_Keycom_ViewModel);
-            InitializeComponent();
         }
     }
 }

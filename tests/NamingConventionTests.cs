@@ -13,7 +13,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
     {
         private static readonly XNamespace Xaml = "http://schemas.microsoft.com/winfx/2006/xaml";
 
-        private static readonly string[] InputControls = { "MMComboEdit", "MMAdvancedComboEdit", "MMVariableEdit", "MMSpinBox", "MMScrollArea", "MMCheckBox", "MMListPicker" };
+        private static readonly string[] InputControls = { "MMComboEdit", "MMAdvancedComboEdit", "MMVariableEdit", "MMSpinBox", "MMScrollArea", "MMScrollAreaMS", "MMCheckBox", "MMListPicker" };
 
         /// <summary>
         /// A view's control X shows its view model's properties X, X_var1..., X_MultiMap, X_GridData: every input

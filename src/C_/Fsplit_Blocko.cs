@@ -1,6 +1,5 @@
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
-using BelneLia.LanroVex.MMForms.Common;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
 {

@@ -160,4 +160,9 @@ namespace BelneLia.LanroVex.MMControls
     public class MMScrollArea : ItemsControl
     {
     }
+
+    /// <summary>A scroll area whose rows can be selected.</summary>
+    public class MMScrollAreaMS : ListBox
+    {
+    }
 }

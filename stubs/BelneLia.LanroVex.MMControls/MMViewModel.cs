@@ -19,7 +19,7 @@ namespace BelneLia.LanroVex.MMControls
     public class MMViewModel : INotifyPropertyChanged
     {
         private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
-        private readonly Dictionary<CxvPropertyDeclaration, object> data = new Dictionary<CxvPropertyDeclaration, object>();
+        private readonly Dictionary<CxvPropertyBase, object> data = new Dictionary<CxvPropertyBase, object>();
         private CxsProvider provider;
         private MMViewModel parent;
         private bool updated;
@@ -57,13 +57,19 @@ namespace BelneLia.LanroVex.MMControls
             }
         }
 
-        /// <summary>The data object of a declaration of this view model.</summary>
+        /// <summary>The data object of a declaration of this view model; null where its selector chose nothing.</summary>
         public object GetValue(CxvPropertyDeclaration declaration)
         {
+            var property = declaration.Property.Select(this);
             object value;
-            if (!this.data.TryGetValue(declaration, out value))
+            if (property == null)
             {
-                this.data[declaration] = value = declaration.Property.CreateData(this, declaration);
+                return null;
+            }
+
+            if (!this.data.TryGetValue(property, out value))
+            {
+                this.data[property] = value = property.CreateData(this, declaration);
             }
 
             (value as CxvVectorData)?.Refresh();

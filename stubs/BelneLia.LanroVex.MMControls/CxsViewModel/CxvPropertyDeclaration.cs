@@ -17,6 +17,11 @@ namespace BelneLia.AspenCxs.CxsViewModel
         None,
         ValueAndUnits,
 
+        Quantity,
+
+        /// <summary>A list: the node's children.</summary>
+        List,
+
         /// <summary>The value is made of parts: the node's children.</summary>
         multipart,
 
@@ -32,6 +37,7 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
     public enum CxvLogicalOperator
     {
+        NotEqual,
         NotEquals,
     }
 
@@ -90,9 +96,15 @@ namespace BelneLia.AspenCxs.CxsViewModel
         /// <summary>The test that enables what shows the property; none enables it.</summary>
         public CxvLogicalTest IsEnabledCondition { get; set; }
 
+        /// <summary>The property that gives the data: this one, but for a selector.</summary>
+        internal virtual CxvPropertyBase Select(MMViewModel owner)
+        {
+            return this;
+        }
+
         internal virtual object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
-            return new CxvPropertyData(owner, declaration);
+            return new CxvPropertyData(owner, declaration, this);
         }
     }
 
@@ -105,9 +117,11 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         public CxsDisplayedCase DisplayedCase { get; set; }
 
+        public bool AllowSort { get; set; }
+
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
-            return new CxvVariableData(owner, declaration);
+            return new CxvVariableData(owner, declaration, this);
         }
     }
 
@@ -118,7 +132,7 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
-            return new CxvParameterData(owner, declaration);
+            return new CxvParameterData(owner, declaration, this);
         }
     }
 
@@ -133,11 +147,13 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         public string CreateNewPromptResourceKey { get; set; }
 
+        public int CreateNewInputMask { get; set; }
+
         public Collection<string> CompletePaths { get; } = new Collection<string>();
 
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
-            return new CxvAdvCollectionData(owner, declaration);
+            return new CxvAdvCollectionData(owner, declaration, this);
         }
     }
 
@@ -148,7 +164,7 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
-            return new CxvSpecPropertyData(owner, declaration);
+            return new CxvSpecPropertyData(owner, declaration, this);
         }
     }
 
@@ -168,9 +184,54 @@ namespace BelneLia.AspenCxs.CxsViewModel
     {
     }
 
+    /// <summary>The property of the first of its choices that holds; none where none holds.</summary>
+    public class CxvPropertySelector : CxvPropertyBase
+    {
+        public Collection<CxvPropertyChoice> Choices { get; } = new Collection<CxvPropertyChoice>();
+
+        internal override CxvPropertyBase Select(MMViewModel owner)
+        {
+            return this.Choices.FirstOrDefault(choice => choice.Holds(owner))?.Property.Select(owner);
+        }
+    }
+
+    /// <summary>A choice holds where the flag at its data path, if it has one, and all its conditions hold.</summary>
+    public class CxvPropertyChoice
+    {
+        public string DataPath { get; set; }
+
+        public Collection<CxvLogicalTest> Conditions { get; } = new Collection<CxvLogicalTest>();
+
+        public CxvPropertyBase Property { get; set; }
+
+        internal bool Holds(MMViewModel owner)
+        {
+            return (this.DataPath == null || new CxvLogicalTest { DataPath = this.DataPath }.IsTrue(owner))
+                && this.Conditions.All(condition => condition.IsTrue(owner));
+        }
+    }
+
+    /// <summary>A flag: whether all its tests hold is compared with Value.</summary>
+    public class CxvLogicalProperty : CxvPropertyBase
+    {
+        public object Value { get; set; }
+
+        public Collection<CxvLogicalTest> Tests { get; } = new Collection<CxvLogicalTest>();
+
+        internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvLogicalPropertyData(owner, declaration, this);
+        }
+
+        internal bool IsTrue(MMViewModel owner)
+        {
+            return this.Tests.All(test => test.IsTrue(owner)) == Equals(this.Value, true);
+        }
+    }
+
     /// <summary>
     /// A test of the value of a parameter or else of the node at a data path: with no operator, whether it
-    /// holds true; with NotEquals, whether it holds a value.
+    /// holds true; with NotEqual or NotEquals, whether it holds a value.
     /// </summary>
     public class CxvLogicalTest
     {
@@ -196,7 +257,7 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
-            return new CxvVectorData(owner, declaration);
+            return new CxvVectorData(owner, declaration, this);
         }
     }
 
@@ -221,7 +282,7 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
-            return new CxvTabItemData(owner, declaration);
+            return new CxvTabItemData(owner, declaration, this);
         }
     }
 
@@ -234,7 +295,7 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
-            return new CxvMultiMapData(owner, declaration);
+            return new CxvMultiMapData(owner, declaration, this);
         }
     }
 

@@ -5,6 +5,7 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
 {
     using System;
     using System.Collections.ObjectModel;
+    using System.ComponentModel;
     using System.Linq;
 
     using BelneLia.LanroVex.MMControls;
@@ -12,35 +13,40 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
     /// <summary>The data of a declaration: it holds the declaration and the view model that gives it.</summary>
     public class CxvPropertyData
     {
-        internal CxvPropertyData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        internal CxvPropertyData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
         {
             this.Owner = owner;
             this.Declaration = declaration;
+            this.Definition = definition;
         }
 
         public CxvPropertyDeclaration Declaration { get; }
 
         /// <summary>Whether what shows the property is enabled: its IsEnabledCondition holds.</summary>
-        public bool IsEnabled => this.Declaration.Property.IsEnabledCondition?.IsTrue(this.Owner) ?? true;
+        public bool IsEnabled => this.Definition.IsEnabledCondition?.IsTrue(this.Owner) ?? true;
 
         internal MMViewModel Owner { get; }
+
+        /// <summary>The declared property, or the property a selector chose for the declaration.</summary>
+        internal CxvPropertyBase Definition { get; }
     }
 
     /// <summary>The value of the node at the declaration's data path.</summary>
     public class CxvVariableData : CxvPropertyData
     {
-        internal CxvVariableData(MMViewModel owner, CxvPropertyDeclaration declaration)
-            : base(owner, declaration)
+        internal CxvVariableData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
+            : base(owner, declaration, definition)
         {
         }
 
-        /// <summary>The node's value; its children's ids for a multipart, its id for a refstr.</summary>
+        /// <summary>The node's value; its children's ids for a List or a multipart, its id for a refstr.</summary>
         public object Value
         {
             get
             {
                 switch (this.Property.ExposeAs)
                 {
+                    case CxvVariableTypeCode.List:
                     case CxvVariableTypeCode.multipart:
                         return this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "child_ids");
                     case CxvVariableTypeCode.refstr:
@@ -56,22 +62,30 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
             }
         }
 
-        private CxvVariableProperty Property => (CxvVariableProperty)this.Declaration.Property;
+        private CxvVariableProperty Property => (CxvVariableProperty)this.Definition;
     }
 
     /// <summary>A spec: its options, and the one specified, whose node holds a value.</summary>
-    public class CxvSpecPropertyData : CxvPropertyData
+    public class CxvSpecPropertyData : CxvPropertyData, INotifyPropertyChanged
     {
-        internal CxvSpecPropertyData(MMViewModel owner, CxvPropertyDeclaration declaration)
-            : base(owner, declaration)
+        internal CxvSpecPropertyData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
+            : base(owner, declaration, definition)
         {
         }
 
-        public Collection<CxvSpecOption> Options => ((CxvSpecProperty)this.Declaration.Property).Options;
+        public Collection<CxvSpecOption> Options => ((CxvSpecProperty)this.Definition).Options;
 
         public CxvSpecOption SelectedOption => this.Options.FirstOrDefault(option => this.ValueOf(option) != null);
 
         public object Value => this.SelectedOption == null ? null : this.ValueOf(this.SelectedOption);
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>Tells the view to read the options again.</summary>
+        public void RefreshOptions()
+        {
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(this.Options)));
+        }
 
         private object ValueOf(CxvSpecOption option)
         {
@@ -82,8 +96,8 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
     /// <summary>The value of a parameter of the view model.</summary>
     public class CxvParameterData : CxvPropertyData
     {
-        internal CxvParameterData(MMViewModel owner, CxvPropertyDeclaration declaration)
-            : base(owner, declaration)
+        internal CxvParameterData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
+            : base(owner, declaration, definition)
         {
         }
 
@@ -101,14 +115,25 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
             }
         }
 
-        private string Parameter => ((CxvParameterProperty)this.Declaration.Property).Parameter;
+        private string Parameter => ((CxvParameterProperty)this.Definition).Parameter;
+    }
+
+    /// <summary>The value of a logical property.</summary>
+    public class CxvLogicalPropertyData : CxvPropertyData
+    {
+        internal CxvLogicalPropertyData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
+            : base(owner, declaration, definition)
+        {
+        }
+
+        public bool Value => ((CxvLogicalProperty)this.Definition).IsTrue(this.Owner);
     }
 
     /// <summary>The child ids of the node at the data path, and the one chosen.</summary>
     public class CxvAdvCollectionData : CxvPropertyData
     {
-        internal CxvAdvCollectionData(MMViewModel owner, CxvPropertyDeclaration declaration)
-            : base(owner, declaration)
+        internal CxvAdvCollectionData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
+            : base(owner, declaration, definition)
         {
         }
 
@@ -122,7 +147,7 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
             set { this.Owner.UpdateViewPropertyPath(this.Property.SelectedItemBinding, value); }
         }
 
-        private CxvAdvCollectionProperty Property => (CxvAdvCollectionProperty)this.Declaration.Property;
+        private CxvAdvCollectionProperty Property => (CxvAdvCollectionProperty)this.Definition;
     }
 
     /// <summary>One item view model per child of the index basis' node, in the children's order.</summary>
@@ -130,16 +155,16 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
     {
         private readonly CxvPropertyData data;
 
-        internal CxvVectorData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        internal CxvVectorData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
         {
-            this.data = new CxvPropertyData(owner, declaration);
+            this.data = new CxvPropertyData(owner, declaration, definition);
         }
 
         public CxvPropertyDeclaration Declaration => this.data.Declaration;
 
         internal void Refresh()
         {
-            var property = (CxvVectorProperty)this.Declaration.Property;
+            var property = (CxvVectorProperty)this.data.Definition;
             var basis = property.IndexBasis;
             var ids = this.data.Owner.ExpandDataPathAndGet(basis.DataPath, "child_ids") as Collection<string> ?? new Collection<string>();
             for (var index = 0; index < ids.Count; index++)
@@ -165,12 +190,12 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         }
     }
 
-    /// <summary>The state of a tab: complete when all its complete paths hold true, entered when one of
-    /// its entered paths does, accessible when all its accessible paths hold a value.</summary>
+    /// <summary>The state of a tab from the flags at its paths: complete when all its complete paths hold
+    /// true, entered when one of its entered paths does, accessible when all its accessible paths do.</summary>
     public class CxvTabItemData : CxvPropertyData
     {
-        internal CxvTabItemData(MMViewModel owner, CxvPropertyDeclaration declaration)
-            : base(owner, declaration)
+        internal CxvTabItemData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
+            : base(owner, declaration, definition)
         {
         }
 
@@ -178,9 +203,9 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
 
         public bool IsEntered => this.Property.EnteredDataPaths.Any(this.IsTrue);
 
-        public bool IsAccessible => this.Property.AccessibleDataPaths.All(path => this.Owner.ExpandDataPathAndGet(path, "value") != null);
+        public bool IsAccessible => this.Property.AccessibleDataPaths.All(this.IsTrue);
 
-        private CxvTabItemProperty Property => (CxvTabItemProperty)this.Declaration.Property;
+        private CxvTabItemProperty Property => (CxvTabItemProperty)this.Definition;
 
         private bool IsTrue(string path)
         {
@@ -191,8 +216,8 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
     /// <summary>The option whose values all match the variables' nodes; setting it writes them.</summary>
     public class CxvMultiMapData : CxvPropertyData
     {
-        internal CxvMultiMapData(MMViewModel owner, CxvPropertyDeclaration declaration)
-            : base(owner, declaration)
+        internal CxvMultiMapData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
+            : base(owner, declaration, definition)
         {
         }
 
@@ -218,7 +243,7 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
             }
         }
 
-        private CxvMultiMapProperty Property => (CxvMultiMapProperty)this.Declaration.Property;
+        private CxvMultiMapProperty Property => (CxvMultiMapProperty)this.Definition;
 
         private string PathOf(CxvMultiMapValue value)
         {
