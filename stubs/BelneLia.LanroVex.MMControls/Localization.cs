@@ -1,6 +1,12 @@
 // Stand-in for the host GUI's localization: the attached properties by which a form's XAML names the
 // assemblies of its resource strings and help. Not the simulator's code; see README.md.
-namespace BelneLia.LanroVex.Localization
+// The XAML's localization xmlns stands for the controls' namespace, so that it also names their
+// properties (localizable:CreateNewPromptResourceKey on a control).
+[assembly: System.Windows.Markup.XmlnsCompatibleWith(
+    "http://schemas.belnelia.com/client/models/2010/help/xaml-localization",
+    "clr-namespace:BelneLia.LanroVex.MMControls;assembly=BelneLia.LanroVex.MMControls")]
+
+namespace BelneLia.LanroVex.MMControls
 {
     using System.Windows;
 

@@ -73,6 +73,10 @@ namespace BelneLia.LanroVex.MMControls
                 bind(ItemsControl.ItemsSourceProperty, "_var1.Items");
                 bind(Selector.SelectedItemProperty, "_var1.SelectedItem");
             }
+            else if (control is CheckBox && has("_var1"))
+            {
+                bind(ToggleButton.IsCheckedProperty, "_var1.Value");
+            }
             else if (control is TextBox && has("_var1"))
             {
                 bind(TextBox.TextProperty, "_var1.Value");
@@ -90,79 +94,6 @@ namespace BelneLia.LanroVex.MMControls
 
     /// <summary>A form that is a folder of tabs.</summary>
     public class MMTabTemplate : MMTabPage
-    {
-    }
-
-    public class MMTabStrip : TabControl
-    {
-    }
-
-    public class MMTabItem : TabItem
-    {
-        public string Title { get; set; }
-    }
-
-    public class MMFrame : ContentControl
-    {
-    }
-
-    /// <summary>A combo box with its label, showing the data object of its DataSource.</summary>
-    public class MMComboBox : ComboBox
-    {
-        public static readonly DependencyProperty DataSourceProperty =
-            DependencyProperty.Register("DataSource", typeof(object), typeof(MMComboBox));
-
-        public string Label { get; set; }
-
-        public object DataSource
-        {
-            get { return this.GetValue(DataSourceProperty); }
-            set { this.SetValue(DataSourceProperty, value); }
-        }
-    }
-
-    public class GenericTemplate : ContentControl
-    {
-    }
-
-    public class MMFlashInfo : Control
-    {
-    }
-
-    public class MMAdvancedComboEdit : ComboBox
-    {
-    }
-
-    public class MMListPicker : ListBox
-    {
-    }
-
-    public class MMGroupBox : GroupBox
-    {
-    }
-
-    public class MMLabel : Label
-    {
-    }
-
-    public class MMVariableEdit : TextBox
-    {
-    }
-
-    public class MMSpinBox : TextBox
-    {
-    }
-
-    public class MMComboEdit : ComboBox
-    {
-    }
-
-    public class MMScrollArea : ItemsControl
-    {
-    }
-
-    /// <summary>A scroll area whose rows can be selected.</summary>
-    public class MMScrollAreaMS : ListBox
     {
     }
 }

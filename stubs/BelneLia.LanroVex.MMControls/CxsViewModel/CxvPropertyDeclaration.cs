@@ -27,6 +27,9 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         /// <summary>The reference string: the node's id.</summary>
         refstr,
+
+        /// <summary>The name of what the node stands for: its id.</summary>
+        CommonEngineeringName,
     }
 
     /// <summary>How a variable's text is cased for display.</summary>
@@ -96,6 +99,9 @@ namespace BelneLia.AspenCxs.CxsViewModel
         /// <summary>The test that enables what shows the property; none enables it.</summary>
         public CxvLogicalTest IsEnabledCondition { get; set; }
 
+        /// <summary>The prompt shown while the condition does not hold.</summary>
+        public string DisabledPrompt { get; set; }
+
         /// <summary>The property that gives the data: this one, but for a selector.</summary>
         internal virtual CxvPropertyBase Select(MMViewModel owner)
         {
@@ -122,6 +128,24 @@ namespace BelneLia.AspenCxs.CxsViewModel
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
             return new CxvVariableData(owner, declaration, this);
+        }
+    }
+
+    /// <summary>A flag kept in a node as one of two values.</summary>
+    public class CxvBooleanProperty : CxvPropertyBase
+    {
+        public string DataPath { get; set; }
+
+        public string TrueValue { get; set; }
+
+        public string FalseValue { get; set; }
+
+        /// <summary>The flag while the node holds nothing.</summary>
+        public bool DefaultValue { get; set; }
+
+        internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
+        {
+            return new CxvBooleanData(owner, declaration, this);
         }
     }
 

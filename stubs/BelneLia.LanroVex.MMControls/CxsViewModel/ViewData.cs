@@ -39,7 +39,7 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         {
         }
 
-        /// <summary>The node's value; its children's ids for a List or a multipart, its id for a refstr.</summary>
+        /// <summary>The node's value; its children's ids for a List or a multipart, its id for a refstr or a name.</summary>
         public object Value
         {
             get
@@ -50,6 +50,7 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
                     case CxvVariableTypeCode.multipart:
                         return this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "child_ids");
                     case CxvVariableTypeCode.refstr:
+                    case CxvVariableTypeCode.CommonEngineeringName:
                         return this.Owner.ExpandDataPath(this.Property.DataPath)?.Split('.').Last();
                     default:
                         return this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "value");
@@ -63,6 +64,32 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         }
 
         private CxvVariableProperty Property => (CxvVariableProperty)this.Definition;
+    }
+
+    /// <summary>True where the node holds TrueValue, DefaultValue where it holds nothing; set, it writes
+    /// TrueValue or FalseValue.</summary>
+    public class CxvBooleanData : CxvPropertyData
+    {
+        internal CxvBooleanData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
+            : base(owner, declaration, definition)
+        {
+        }
+
+        public bool Value
+        {
+            get
+            {
+                var value = CxsConverter.ValueToString(this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "value"));
+                return string.IsNullOrEmpty(value) ? this.Property.DefaultValue : value == this.Property.TrueValue;
+            }
+
+            set
+            {
+                this.Owner.WriteData(this.Declaration, this.Property.DataPath, value ? this.Property.TrueValue : this.Property.FalseValue);
+            }
+        }
+
+        private CxvBooleanProperty Property => (CxvBooleanProperty)this.Definition;
     }
 
     /// <summary>A spec: its options, and the one specified, whose node holds a value.</summary>

@@ -5,7 +5,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep
 	using BelneLia.AspenCxs.CxsViewModel;
 	using BelneLia.LanroVex.Localization;
 	using BelneLia.LanroVex.MMControls;
-	using BelneLia.LanroVex.MMForms.Extensions;
+	using BelneLia.LanroVex.Localization.Properties;
 
 	/// <summary>
 	///	<para>Provides the MVVM ViewModel class containing all the required properties for the MMSep_Input_Feedfl page.</para>

@@ -256,17 +256,4 @@ new CxvSpecOption() { Display = "Flow", DisplayResourceKey = "MMSep_Input_Specif
         }
     }
     #endregion
-
-    #region root code
-    [ProgId("MMSep.MMSep_Result_Summar")]
-    public partial class MMSep_Result_Summar : MMTabPage
-    {
-        
-        public MMSep_Result_Summar()
-        {
-            this.ViewModelType = typeof(MMSep_Result_Summar_ViewModel);
-            this.InitializeComponent();
-        }
-    }
-    #endregion
 }
