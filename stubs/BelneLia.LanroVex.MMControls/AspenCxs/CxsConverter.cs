@@ -13,6 +13,13 @@ namespace BelneLia.AspenCxs
             return value == null || value is DBNull ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>The value as a whole number; null for no value or not a number.</summary>
+        public static int? ValueToInt32(object value)
+        {
+            double number;
+            return double.TryParse(ValueToString(value), NumberStyles.Float, CultureInfo.InvariantCulture, out number) ? (int)number : (int?)null;
+        }
+
         /// <summary>The value as a flag: true, a non-zero number or "true"; null for no value.</summary>
         public static bool? ValueToBoolean(object value)
         {

@@ -22,7 +22,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
     /// <summary>
     /// Supporting ViewModel.
     /// </summary>
-    public class MMMixer_Blocko_Diagno_ViewModel : MMTabPageViewModel
+    public partial class MMMixer_Blocko_Diagno_ViewModel : MMTabPageViewModel
     {
         public MMMixer_Blocko_Diagno_ViewModel()
         {
