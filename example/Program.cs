@@ -1,6 +1,7 @@
 // The host's part, and no more: fills the data tree for one Sep2 block, creates the form whose ProgId
 // it is given (as the host does, matching ProgIds without regard to case), hands it the block's path
-// as "main" and shows it in a window. WPF shows a window on Windows only.
+// as "main" and shows it in a window; it opens the forms that a form asks for the same way.
+// WPF shows a window on Windows only.
 namespace Example
 {
     using System;
@@ -11,18 +12,21 @@ namespace Example
 
     using BelneLia.AspenCxs;
     using BelneLia.LanroVex.MMControls;
+    using BelneLia.LanroVex.MMControls.CompositeEvents;
     using BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep2;
 
-    public static class Program
+    public class Program : IMMFormHost
     {
         private const string Block = "Data.Blocks.B1";
+
+        private readonly CxsProvider tree = new CxsProvider();
 
         [STAThread]
         public static int Main(string[] args)
         {
             var progId = args.Length > 0 ? args[0] : "MMSep2.MMSep2_Input_Feedfl";
-            var tree = new CxsProvider();
-            tree.BatchSet(Block, "type", null, "SEP2");
+            var host = new Program();
+            host.tree.BatchSet(Block, "type", null, "SEP2");
             foreach (var node in new Dictionary<string, object>
             {
                 ["CC Nodes.MAINS"] = 1,
@@ -39,34 +43,71 @@ namespace Example
                 ["Output.COMPFRAC.MIXED.WATER.S2"] = 0.5,
             })
             {
-                tree.BatchSet(Block + "." + node.Key, "value", null, node.Value);
+                host.tree.BatchSet(Block + "." + node.Key, "value", null, node.Value);
             }
 
-            var form = Open(tree, progId, new Dictionary<string, object> { ["main"] = Block });
-            if (form == null)
+            var window = host.Open(FormType(progId), progId, new Dictionary<string, object> { ["main"] = Block });
+            if (window == null)
             {
                 Console.Error.WriteLine("No form has the ProgId " + progId);
                 return 1;
             }
 
-            new Application().Run(new Window { Title = progId, Content = form });
+            new Application().Run(window);
             return 0;
         }
 
-        /// <summary>Creates the form of the ProgId, compared without regard to case, and hands it its data.</summary>
-        public static MMTabPage Open(CxsProvider tree, string progId, IDictionary<string, object> parameters)
+        public void DisplayForm(MMViewModel requester, DisplayFormEventArgs args)
         {
-            var type = typeof(MMSep2_Input).Assembly.GetTypes().FirstOrDefault(t =>
+            var parameters = new Dictionary<string, object>(args.Parameters) { ["main"] = requester.ResolveParameter("main") };
+            var window = this.Open(args.FormType ?? FormType(args.FormProgId), args.ShortName ?? args.FormProgId, parameters);
+            if (window == null)
+            {
+                MessageBox.Show("This host has no form " + args.FormProgId);
+                return;
+            }
+
+            window.ResizeMode = args.ResizeMode;
+            window.ShowDialog();
+        }
+
+        public void ShowMessageBox(MMViewModel requester, ShowMessageBoxEventArgs args)
+        {
+            MessageBox.Show(args.Message, args.Title);
+        }
+
+        public void CloseForm(MMViewModel requester)
+        {
+            Application.Current.Windows.Cast<Window>().FirstOrDefault(w => ((FrameworkElement)w.Content).DataContext == requester)?.Close();
+        }
+
+        public void UpdateAll()
+        {
+            foreach (Window window in Application.Current.Windows)
+            {
+                ((MMViewModel)((FrameworkElement)window.Content).DataContext).UpdateData();
+            }
+        }
+
+        /// <summary>The form class of the ProgId, compared without regard to case.</summary>
+        private static Type FormType(string progId)
+        {
+            return typeof(MMSep2_Input).Assembly.GetTypes().FirstOrDefault(t =>
                 t.GetCustomAttributes(typeof(ProgIdAttribute), false).Cast<ProgIdAttribute>()
                     .Any(a => string.Equals(a.Value, progId, StringComparison.OrdinalIgnoreCase)));
-            if (type == null)
+        }
+
+        /// <summary>Creates the form, hands it its data and puts it in a window.</summary>
+        private Window Open(Type formType, string title, IDictionary<string, object> parameters)
+        {
+            if (formType == null)
             {
                 return null;
             }
 
-            var form = (MMTabPage)Activator.CreateInstance(type);
-            form.Initialize(tree, parameters);
-            return form;
+            var form = (MMTabPage)Activator.CreateInstance(formType);
+            form.Initialize(this.tree, parameters, this);
+            return new Window { Title = title, Content = form, SizeToContent = SizeToContent.WidthAndHeight };
         }
     }
 }

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
-using BelneLia.LanroVex.MMForms.Common;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
 {

@@ -94,13 +94,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
 
             Assert.Equal(new object[] { 3.0, 30, 0.0001 }, new[] { vm.lbtuPres_var1, vm.spnMaxit_var1, vm.lbtuTol_var1 }.Select(v => ((CxvVariableData)v).Value));
 
-            phases.Value = phases.Options[0];
+            phases.Value = phases.Options[0].Value;
             Assert.Equal(new[] { "1", "V", "NO" }, new[] { "Input.NPHASE1", "Input.PHASE1", "Input.BLKOPFREWAT" }.Select(this.Get));
 
             this.Set("Input.NPHASE1", 2);
             this.Set("Input.PHASE1", null);
             this.Set("Input.BLKOPFREWAT", "DIRTY");
-            Assert.Equal("Vapor-Liquid-DirtyWater", ((CxvMultiMapOption)phases.Value).Display);
+            Assert.Equal("Vapor-Liquid-DirtyWater", Shown(phases));
         }
 
         [Fact]

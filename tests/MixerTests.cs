@@ -38,9 +38,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             var phases = (CxvMultiMapData)vm.cboPhase_MultiMap;
 
             Assert.Equal(1.1, ((CxvVariableData)vm.lbtuPres_var1).Value);
-            Assert.Equal("Vapor-Liquid", ((CxvMultiMapOption)phases.Value).Display);
+            Assert.Equal("Vapor-Liquid", Shown(phases));
 
-            phases.Value = phases.Options.Single(o => o.Display == "Liquid-Only");
+            Choose(phases, "Liquid-Only");
             Assert.Equal(new[] { "1", "L", "NO" }, new[] { "Input.NPHASE", "Input.PHASE", "Input.BLKOPFREWAT" }.Select(this.Get));
         }
 
@@ -100,7 +100,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
         public void ReportSheetChecksTheBalanceBoxesOnItsFirstUpdateOnly()
         {
             var vm = this.Open(new MMMixer_Blocko_Report_ViewModel());
-            Assert.Equal(new object[] { "1", "1" }, new[] { "TBal_ChkBox", "CBal_ChkBox" }.Select(vm.ResolveParameter));
+            Assert.Equal(new object[] { "1", "1" }, new[] { "TBal_ChkBox", "CBal_ChkBox" }.Select(name => vm.ResolveParameter(name)));
 
             vm.ResolveUpdateParameter("TBal_ChkBox", "0");
             vm.UpdateData();
@@ -133,13 +133,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             this.Set("Input.DIAMETER", 1.5);
             var vm = this.Open(new MMMixer_Dynam_Vessel_ViewModel());
 
-            Assert.Equal("Horizontal", ((CxvMultiMapOption)((CxvMultiMapData)vm.cboDynVesselType_MultiMap).Value).Display);
-            Assert.Equal("Elliptical", ((CxvMultiMapOption)((CxvMultiMapData)vm.cboDynVesselGeom_MultiMap).Value).Display);
+            Assert.Equal("Horizontal", Shown(vm.cboDynVesselType_MultiMap));
+            Assert.Equal("Elliptical", Shown(vm.cboDynVesselGeom_MultiMap));
             Assert.Equal(4.0, ((CxvVariableData)vm.lbtuDynVesselGeomL_length).Value);
             Assert.Equal(1.5, ((CxvVariableData)vm.lbtuDynVesselGeomD_diameter).Value);
 
             var geometry = (CxvMultiMapData)vm.cboDynVesselGeom_MultiMap;
-            geometry.Value = geometry.Options.Single(o => o.Display == "Flat");
+            Choose(geometry, "Flat");
             Assert.Equal("FLAT", this.Get("Input.HTYPE"));
         }
     }

@@ -57,7 +57,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             Assert.Equal(2.5, ((CxvVariableData)vm.lbtuPres_var1).Value);
             Assert.Null(phases.Value);
 
-            phases.Value = phases.Options.Single(o => o.Display == "Vapor-Liquid-FreeWater");
+            Choose(phases, "Vapor-Liquid-FreeWater");
 
             Assert.Equal("2", this.Get("Input.NPHASE1"));
             Assert.Null(this.Get("Input.PHASE1"));
@@ -67,7 +67,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             this.Set("Input.PHASE1", "L");
             this.Set("Input.BLKOPFREWAT", "DIRTY");
 
-            Assert.Equal("Liquid-DirtyWater", ((CxvMultiMapOption)phases.Value).Display);
+            Assert.Equal("Liquid-DirtyWater", Shown(phases));
         }
 
         [Fact]

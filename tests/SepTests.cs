@@ -57,12 +57,12 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
 
             Assert.Equal(0.9, ((CxvVariableData)vm.lbtuPres_var1).Value);
 
-            phases.Value = phases.Options.Single(o => o.Display == "Vapor-Liquid-Liquid");
+            Choose(phases, "Vapor-Liquid-Liquid");
 
             Assert.Equal(new[] { "3", null, "NO" }, new[] { "Input.NPHASE1", "Input.PHASE1", "Input.BLKOPFREWAT" }.Select(this.Get));
             this.Set("Input.NPHASE1", 1);
             this.Set("Input.PHASE1", "S");
-            Assert.Equal("Solid-Only", ((CxvMultiMapOption)phases.Value).Display);
+            Assert.Equal("Solid-Only", Shown(phases));
         }
 
         [Fact]

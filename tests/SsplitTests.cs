@@ -59,10 +59,10 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
 
             Assert.Equal(1.2, ((CxvVariableData)vm.lbtuPres_var1).Value);
 
-            phases.Value = phases.Options.Single(o => o.Display == "Liquid-FreeWater");
+            Choose(phases, "Liquid-FreeWater");
 
             Assert.Equal(new[] { "1", "L", "YES" }, new[] { "Input.NPHASE", "Input.PHASE", "Input.BLKOPFREWAT" }.Select(this.Get));
-            Assert.Equal("cboPhase_MultiMapOption_6", ((CxvMultiMapOption)phases.Value).Value);
+            Assert.Equal("cboPhase_MultiMapOption_6", phases.Value);
         }
 
         [Fact]

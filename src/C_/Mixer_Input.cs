@@ -1,6 +1,5 @@
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
-using BelneLia.LanroVex.MMForms.Common;
 using System.Windows.Input;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer

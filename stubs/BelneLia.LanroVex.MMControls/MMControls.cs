@@ -204,6 +204,14 @@ namespace BelneLia.LanroVex.MMControls
     {
     }
 
+    public class MMCmdButton : Button
+    {
+    }
+
+    public class MMDescription : ContentControl
+    {
+    }
+
     public class MMFrame : ContentControl
     {
     }

@@ -21,10 +21,10 @@ namespace BelneLia.LanroVex.MMControls
     {
         public Type ViewModelType { get; set; }
 
-        public void Initialize(CxsProvider dataTree, IDictionary<string, object> parameters)
+        public void Initialize(CxsProvider dataTree, IDictionary<string, object> parameters, IMMFormHost host = null)
         {
             var viewModel = (MMViewModel)Activator.CreateInstance(this.ViewModelType);
-            viewModel.Initialize(dataTree, parameters);
+            viewModel.Initialize(dataTree, parameters, host);
             this.DataContext = viewModel;
             BindNamedControls(this, viewModel);
         }
@@ -52,16 +52,43 @@ namespace BelneLia.LanroVex.MMControls
                 bind(IsEnabledProperty, "_state.IsEnabled");
             }
 
+            if (has("_Enabled"))
+            {
+                bind(IsEnabledProperty, viewModel.GetType().GetProperty(control.Name + "_Enabled").PropertyType == typeof(bool) ? "_Enabled" : "_Enabled.Value");
+            }
+
+            if (has("_Visibility"))
+            {
+                bind(VisibilityProperty, "_Visibility");
+            }
+
             if (has("_var"))
             {
                 bind(TagProperty, "_var");
             }
 
-            if (control is ComboBox && has("_MultiMap"))
+            if (control is CheckBox && has("_var1"))
+            {
+                bind(ToggleButton.IsCheckedProperty, "_var1.Value");
+            }
+            else if (control is ButtonBase)
+            {
+                if (has("_Command"))
+                {
+                    bind(ButtonBase.CommandProperty, "_Command");
+                }
+
+                if (has("_var1"))
+                {
+                    bind(IsEnabledProperty, "_var1.IsEnabled");
+                }
+            }
+            else if (control is ComboBox && has("_MultiMap"))
             {
                 list.DisplayMemberPath = "Display";
+                ((ComboBox)control).SelectedValuePath = "Value";
                 bind(ItemsControl.ItemsSourceProperty, "_MultiMap.Options");
-                bind(Selector.SelectedItemProperty, "_MultiMap.Value");
+                bind(Selector.SelectedValueProperty, "_MultiMap.Value");
             }
             else if (control is ComboBox && has(string.Empty))
             {
@@ -72,10 +99,6 @@ namespace BelneLia.LanroVex.MMControls
             {
                 bind(ItemsControl.ItemsSourceProperty, "_var1.Items");
                 bind(Selector.SelectedItemProperty, "_var1.SelectedItem");
-            }
-            else if (control is CheckBox && has("_var1"))
-            {
-                bind(ToggleButton.IsCheckedProperty, "_var1.Value");
             }
             else if (control is TextBox && has("_var1"))
             {

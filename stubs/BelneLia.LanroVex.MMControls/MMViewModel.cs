@@ -10,6 +10,7 @@ namespace BelneLia.LanroVex.MMControls
     using BelneLia.AspenCxs;
     using BelneLia.AspenCxs.CxsViewModel;
     using BelneLia.AspenCxs.CxsViewModel.ViewData;
+    using BelneLia.LanroVex.MMControls.CompositeEvents;
 
     /// <summary>
     /// A view model: named parameters ("main" is the block's path in the data tree), the data objects of
@@ -21,6 +22,7 @@ namespace BelneLia.LanroVex.MMControls
         private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
         private readonly Dictionary<CxvPropertyBase, object> data = new Dictionary<CxvPropertyBase, object>();
         private CxsProvider provider;
+        private IMMFormHost host;
         private MMViewModel parent;
         private bool updated;
 
@@ -28,12 +30,18 @@ namespace BelneLia.LanroVex.MMControls
 
         public CxsProvider ResolvedCxsProvider => this.provider ?? this.parent?.ResolvedCxsProvider;
 
+        private IMMFormHost FormHost => this.host ?? this.parent?.FormHost;
+
         protected bool IsInitialUpdate { get; private set; }
 
-        /// <summary>The host hands the form its data: the tree and the parameters; the first update follows.</summary>
-        public void Initialize(CxsProvider dataTree, IDictionary<string, object> formParameters)
+        /// <summary>
+        /// The host hands the form its data: the tree and the parameters, and itself for the form's requests;
+        /// the first update follows.
+        /// </summary>
+        public void Initialize(CxsProvider dataTree, IDictionary<string, object> formParameters, IMMFormHost formHost = null)
         {
             this.provider = dataTree;
+            this.host = formHost;
             foreach (var parameter in formParameters)
             {
                 this.parameters[parameter.Key] = parameter.Value;
@@ -76,7 +84,8 @@ namespace BelneLia.LanroVex.MMControls
             return value;
         }
 
-        public object ResolveParameter(string name)
+        /// <summary>The value of a parameter; a parameter is no tree node, so a watch records nothing.</summary>
+        public object ResolveParameter(string name, CxvPropertyWatch watch = null)
         {
             object value;
             return this.parameters.TryGetValue(name, out value) ? value : this.parent?.ResolveParameter(name);
@@ -124,14 +133,25 @@ namespace BelneLia.LanroVex.MMControls
             return string.Join(".", segments);
         }
 
-        public object ExpandDataPathAndGet(string path, string attribute)
+        /// <summary>Reads an attribute of the node at the expanded path; the watch records the node.</summary>
+        public object ExpandDataPathAndGet(string path, string attribute, string qualifier = null, CxvPropertyWatch watch = null)
         {
             var fullPath = this.ExpandDataPath(path);
-            return fullPath == null ? null : this.ResolvedCxsProvider?.BatchGet(fullPath, attribute, null);
+            var tree = this.ResolvedCxsProvider;
+            if (fullPath == null || tree == null)
+            {
+                return null;
+            }
+
+            watch?.Watch(tree, fullPath);
+            return tree.BatchGet(fullPath, attribute, qualifier);
         }
 
-        /// <summary>The value at a path of properties from this view model ("MMMenuButton1_var2.Value").</summary>
-        public object ResolveViewPropertyPath(string path)
+        /// <summary>
+        /// The value at a path of properties from this view model ("MMMenuButton1_var2.Value"); a property is
+        /// no tree node, so a watch records nothing.
+        /// </summary>
+        public object ResolveViewPropertyPath(string path, CxvPropertyWatch watch = null)
         {
             object value = this;
             foreach (var name in path.Split('.'))
@@ -175,6 +195,38 @@ namespace BelneLia.LanroVex.MMControls
             this.parent = holder;
             this.parameters[name] = value;
             this.UpdateData();
+        }
+
+        /// <summary>Asks the host to open a form, by FormProgId or FormType.</summary>
+        protected void DisplayForm(DisplayFormEventArgs args)
+        {
+            this.FormHost?.DisplayForm(this, args);
+        }
+
+        protected void ShowMessageBox(ShowMessageBoxEventArgs args)
+        {
+            this.FormHost?.ShowMessageBox(this, args);
+        }
+
+        protected void CloseForm()
+        {
+            this.FormHost?.CloseForm(this);
+        }
+
+        /// <summary>Asks the host to update all its forms from the tree.</summary>
+        protected void UpdateAll()
+        {
+            this.FormHost?.UpdateAll();
+        }
+
+        /// <summary>A hook before a command asks for a form; the stand-in does nothing there.</summary>
+        protected virtual void Mark_Tier_Cpp_Other_OnCommand_args(DisplayFormEventArgs args)
+        {
+        }
+
+        /// <summary>A hook after a command asked for a form; the stand-in does nothing there.</summary>
+        protected virtual void Mark_Tier_Cpp_Other_OnCommand(DisplayFormEventArgs args)
+        {
         }
 
         protected virtual void OnUpdateData()

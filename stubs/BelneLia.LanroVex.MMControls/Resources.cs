@@ -23,5 +23,16 @@ namespace BelneLia.LanroVex.Localization.Properties
         public static string MMSep_Input_Feedfl_ViewModel__CxvMultiMapOption_Display_Vapor_Liquid_DirtyWater => "Vapor-Liquid-DirtyWater";
         public static string MMSep_Input_Feedfl_ViewModel__CxvMultiMapOption_Prompt_3_phases__vapor__organic__and_dirty_water__ar => "3 phases (vapor, organic, and dirty water) are considered in phase equilibrium calculations.";
         public static string MMSep_Input_Outlet_ViewModel_chkFlashStream_var1_DisabledPrompt => "Select an outlet stream first.";
+        public static string MMACMModel_Blocko_EOOptions_EditVariable => "Edit variable";
+        public static string MMACMModel_Blocko_EOOptions_GlobalScript => "Global script";
+        public static string MMACMModel_Blocko_EOOptions_LocalScript => "Local script";
+        public static string MMACMModel_Blocko_EOOptions_SpecifyGlobalScriptID => "Specify the script ID first.";
+        public static string MMFsplit_Eoopti_Model_ViewModel_AddtionalVariables => "Additional variables";
+        public static string MMFsplit_Eoopti_Model_ViewModel_MMframe1_0_state_DisabledPrompt => "Not available for this block.";
+        public static string MMHeatx_Eoopti_Model_ViewModel_AddInput => "Additional input";
+        public static string MMHeatx_Eoopti_Model_ViewModel_AdditionalOptions => "Additional options";
+        public static string MMMixer_Eoopti_Model_ViewModel_MMFrame1_state_DisabledPrompt => "Not available for this block.";
+        public static string MMSep_Eoopti_Model_ViewModel_EOOptions => "EO options";
+        public static string MMSep_Eoopti_Model_ViewModel_EOOptions_Outlet_stream_components => "Outlet stream components";
     }
 }

@@ -235,7 +235,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep
 						{
 							new CxvLogicalTest
 							{
-								DataPath = "@main.CC_Nodes.GLOBSC.@y",
+								DataPath = "@main.CC Nodes.GLOBSC.@y",
 							},
 						},
 						Property = new CxvVariableProperty
@@ -250,7 +250,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep
 						{
 							new CxvLogicalTest
 							{
-								DataPath = "@main.CC_Nodes.LOCASC.@y",
+								DataPath = "@main.CC Nodes.LOCASC.@y",
 							},
 						},
 						Property = new CxvVariableProperty

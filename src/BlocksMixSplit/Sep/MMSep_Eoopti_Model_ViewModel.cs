@@ -8,7 +8,6 @@ using Microsoft.Practices.Composite.Presentation.Commands;
 using BelneLia.AspenCxs;
 using System.Windows;
 using BelneLia.LanroVex.MMControls.CompositeEvents;
-using BelneLia.AspenCxs.CxsViewModel.CompositeEvents;
 using BelneLia.LanroVex.Localization.Utility;
 using BelneLia.LanroVex.Localization.Properties;
 

@@ -44,6 +44,9 @@ namespace BelneLia.AspenCxs
             }
         }
 
+        /// <summary>Raised with the path of a node that was written.</summary>
+        internal event Action<string> Changed;
+
         /// <summary>
         /// Writes an attribute of the node at the path, making the missing nodes of a named path.
         /// </summary>
@@ -53,6 +56,7 @@ namespace BelneLia.AspenCxs
             if (node != null)
             {
                 node.Attributes[attribute] = value;
+                this.Changed?.Invoke(path);
             }
         }
 

@@ -18,6 +18,11 @@ namespace BelneLia.AspenCxs.CxsViewModel
         ValueAndUnits,
 
         Quantity,
+        String,
+        StringList,
+        SingleString,
+        Text,
+        Ordinary,
 
         /// <summary>A list: the node's children.</summary>
         List,
@@ -30,12 +35,21 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         /// <summary>The name of what the node stands for: its id.</summary>
         CommonEngineeringName,
+
+        /// <summary>The stream the node stands for: its id.</summary>
+        Stream,
     }
 
     /// <summary>How a variable's text is cased for display.</summary>
     public enum CxsDisplayedCase
     {
         Unchanged,
+        Upper,
+        Uppercase,
+        Lower,
+        EngineeringNotation,
+        HasOneItem,
+        HasNoItems,
     }
 
     public enum CxvLogicalOperator
@@ -125,6 +139,9 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         public bool AllowSort { get; set; }
 
+        /// <summary>The test that shows what shows the variable; none shows it.</summary>
+        public CxvLogicalTest IsVisibleCondition { get; set; }
+
         internal override object CreateData(MMViewModel owner, CxvPropertyDeclaration declaration)
         {
             return new CxvVariableData(owner, declaration, this);
@@ -206,6 +223,17 @@ namespace BelneLia.AspenCxs.CxsViewModel
     /// <summary>A frame of controls; it holds its declaration and its enabled state.</summary>
     public class CxvGroupBoxProperty : CxvPropertyBase
     {
+    }
+
+    /// <summary>A command button; it holds its declaration and its enabled state.</summary>
+    public class CxvCmdButtonProperty : CxvPropertyBase
+    {
+    }
+
+    /// <summary>The description kept at a node; it holds its declaration.</summary>
+    public class CxvDescriptionProperty : CxvPropertyBase
+    {
+        public string DataPath { get; set; }
     }
 
     /// <summary>The property of the first of its choices that holds; none where none holds.</summary>
@@ -336,7 +364,7 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         public string DisplayResourceKey { get; set; }
 
-        public string Value { get; set; }
+        public object Value { get; set; }
 
         public string Prompt { get; set; }
 
@@ -350,6 +378,6 @@ namespace BelneLia.AspenCxs.CxsViewModel
     {
         public string Variable { get; set; }
 
-        public string Value { get; set; }
+        public object Value { get; set; }
     }
 }

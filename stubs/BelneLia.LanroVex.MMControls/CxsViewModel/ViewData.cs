@@ -39,7 +39,7 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         {
         }
 
-        /// <summary>The node's value; its children's ids for a List or a multipart, its id for a refstr or a name.</summary>
+        /// <summary>The node's value; its children's ids for a List or a multipart, its id for a refstr, a name or a stream.</summary>
         public object Value
         {
             get
@@ -51,6 +51,7 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
                         return this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "child_ids");
                     case CxvVariableTypeCode.refstr:
                     case CxvVariableTypeCode.CommonEngineeringName:
+                    case CxvVariableTypeCode.Stream:
                         return this.Owner.ExpandDataPath(this.Property.DataPath)?.Split('.').Last();
                     default:
                         return this.Owner.ExpandDataPathAndGet(this.Property.DataPath, "value");
@@ -62,6 +63,8 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
                 this.Owner.WriteData(this.Declaration, this.Property.DataPath, value);
             }
         }
+
+        public bool IsVisible => this.Property.IsVisibleCondition?.IsTrue(this.Owner) ?? true;
 
         private CxvVariableProperty Property => (CxvVariableProperty)this.Definition;
     }
@@ -240,7 +243,8 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         }
     }
 
-    /// <summary>The option whose values all match the variables' nodes; setting it writes them.</summary>
+    /// <summary>The value of the option whose values all match the variables' nodes; setting the value of
+    /// an option writes that option's values.</summary>
     public class CxvMultiMapData : CxvPropertyData
     {
         internal CxvMultiMapData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
@@ -255,12 +259,13 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
             get
             {
                 return this.Options.FirstOrDefault(option => option.Values.All(v =>
-                    (CxsConverter.ValueToString(this.Owner.ExpandDataPathAndGet(this.PathOf(v), "value")) ?? string.Empty) == (v.Value ?? string.Empty)));
+                    (CxsConverter.ValueToString(this.Owner.ExpandDataPathAndGet(this.PathOf(v), "value")) ?? string.Empty)
+                    == (CxsConverter.ValueToString(v.Value) ?? string.Empty)))?.Value;
             }
 
             set
             {
-                var option = (CxvMultiMapOption)value;
+                var option = this.Options.First(o => Equals(o.Value, value));
                 foreach (var v in option.Values)
                 {
                     this.Owner.WriteData(null, this.PathOf(v), v.Value);

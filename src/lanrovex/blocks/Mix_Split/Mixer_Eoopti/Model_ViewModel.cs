@@ -8,7 +8,6 @@ using System.Windows;
 using System.Windows.Input;
 using BelneLia.AspenCxs;
 using BelneLia.AspenCxs.CxsViewModel;
-using BelneLia.AspenCxs.CxsViewModel.CompositeEvents;
 using BelneLia.LanroVex.Localization.Properties;
 using BelneLia.LanroVex.MMControls;
 using BelneLia.LanroVex.MMControls.CompositeEvents;
@@ -727,7 +726,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
                                 {
                                     new CxvLogicalTest() 
                                     { 
-                                        DataPath = "@main.CC_Nodes.GLOBSC.@y",
+                                        DataPath = "@main.CC Nodes.GLOBSC.@y",
                                     },
                                 },
                                 Property = 
@@ -744,7 +743,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
                                 {
                                     new CxvLogicalTest() 
                                     { 
-                                        DataPath = "@main.CC_Nodes.LOCASC.@y",
+                                        DataPath = "@main.CC Nodes.LOCASC.@y",
                                     },
                                 },
                                 Property = 

@@ -10,7 +10,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
   using System.Windows.Input;
   using BelneLia.AspenCxs;
   using BelneLia.AspenCxs.CxsViewModel;
-  using BelneLia.AspenCxs.CxsViewModel.CompositeEvents;
   using BelneLia.LanroVex.MMControls;
   using BelneLia.LanroVex.MMControls.CompositeEvents;
   using BelneLia.WpfControls.Engineering;
@@ -440,7 +439,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
             {
               new CxvLogicalTest
               {
-                DataPath = "@main.CC_Nodes.GLOBSC.@y"
+                DataPath = "@main.CC Nodes.GLOBSC.@y"
               }
             },
             Property = (CxvPropertyBase) new CxvVariableProperty
@@ -455,7 +454,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
             {
               new CxvLogicalTest
               {
-                DataPath = "@main.CC_Nodes.LOCASC.@y"
+                DataPath = "@main.CC Nodes.LOCASC.@y"
               }
             },
             Property = (CxvPropertyBase) new CxvVariableProperty
