@@ -89,6 +89,11 @@ namespace Example
             }
         }
 
+        public void GxSearchVariable(MMViewModel requester, string blockPath, int number, string text1, string text2, string kind)
+        {
+            MessageBox.Show("This host has no variable search (" + kind + " " + number + " of " + blockPath + ").");
+        }
+
         /// <summary>The form class of the ProgId, compared without regard to case.</summary>
         private static Type FormType(string progId)
         {

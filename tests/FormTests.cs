@@ -82,7 +82,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
 
         protected sealed class RecordingHost : IMMFormHost
         {
-            /// <summary>The requests in their order: the arguments, or "CloseForm" and "UpdateAll".</summary>
+            /// <summary>The requests in their order: the arguments, "CloseForm" or "UpdateAll".</summary>
             public List<object> Requests { get; } = new List<object>();
 
             public void DisplayForm(MMViewModel requester, DisplayFormEventArgs args) => this.Requests.Add(args);
@@ -92,6 +92,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             public void CloseForm(MMViewModel requester) => this.Requests.Add("CloseForm");
 
             public void UpdateAll() => this.Requests.Add("UpdateAll");
+
+            public void GxSearchVariable(MMViewModel requester, string blockPath, int number, string text1, string text2, string kind) =>
+                this.Requests.Add((blockPath, number, kind));
         }
     }
 }

@@ -60,6 +60,9 @@ namespace BelneLia.LanroVex.MMControls
         void CloseForm(MMViewModel requester);
 
         void UpdateAll();
+
+        /// <summary>Searches the block's variable of that number and kind (BLOCK-VAR, BLOCK-VEC).</summary>
+        void GxSearchVariable(MMViewModel requester, string blockPath, int number, string text1, string text2, string kind);
     }
 
     /// <summary>A command that calls back the view model.</summary>

@@ -100,6 +100,8 @@ namespace BelneLia.LanroVex.MMControls
         public string SelectedItemBinding { get; set; }
 
         public string TextBinding { get; set; }
+
+        public bool DisplayAsTextBox { get; set; }
     }
 
     public class MMComboEditItemData
@@ -147,7 +149,8 @@ namespace BelneLia.LanroVex.MMControls
         public string UncheckValueResourceKey { get; set; }
     }
 
-    public class MMScrollArea : ItemsControl
+    /// <summary>The rows of a vector; its view model may hear which are selected.</summary>
+    public class MMScrollArea : ListBox
     {
         public string DataContextPath { get; set; }
 
@@ -156,9 +159,13 @@ namespace BelneLia.LanroVex.MMControls
         public bool ShowsHorizontalScrollBar { get; set; }
     }
 
-    /// <summary>A scroll area whose rows can be selected.</summary>
-    public class MMScrollAreaMS : ListBox
+    /// <summary>A scroll area of which several rows can be selected.</summary>
+    public class MMScrollAreaMS : MMScrollArea
     {
+        public MMScrollAreaMS()
+        {
+            this.SelectionMode = SelectionMode.Extended;
+        }
     }
 
     /// <summary>A grid of columns and rows of cells.</summary>
@@ -205,6 +212,14 @@ namespace BelneLia.LanroVex.MMControls
     }
 
     public class MMCmdButton : Button
+    {
+    }
+
+    public class MMFindButton : Button
+    {
+    }
+
+    public class MMTextEdit : TextBox
     {
     }
 

@@ -4,6 +4,7 @@ namespace BelneLia.LanroVex.MMControls
 {
     using System;
     using System.Collections.Generic;
+    using System.Collections.ObjectModel;
     using System.Linq;
     using System.Windows;
     using System.Windows.Controls;
@@ -24,6 +25,12 @@ namespace BelneLia.LanroVex.MMControls
         public void Initialize(CxsProvider dataTree, IDictionary<string, object> parameters, IMMFormHost host = null)
         {
             var viewModel = (MMViewModel)Activator.CreateInstance(this.ViewModelType);
+            var page = viewModel as MMTabPageViewModel;
+            if (page != null)
+            {
+                page.View = this;
+            }
+
             viewModel.Initialize(dataTree, parameters, host);
             this.DataContext = viewModel;
             BindNamedControls(this, viewModel);
@@ -107,11 +114,34 @@ namespace BelneLia.LanroVex.MMControls
             else if (list != null && has("_GridData"))
             {
                 bind(ItemsControl.ItemsSourceProperty, "_GridData");
+                SelectRows(list as ListBox, viewModel);
             }
             else if (list != null && has("_var1"))
             {
                 bind(ItemsControl.ItemsSourceProperty, "_var1.Value");
             }
+        }
+
+        /// <summary>The grid tells the view model which rows are selected, where it asks (SelectedRowIndexes).</summary>
+        private static void SelectRows(ListBox grid, MMViewModel viewModel)
+        {
+            var selection = viewModel.GetType().GetProperty("SelectedRowIndexes");
+            if (grid == null || selection == null)
+            {
+                return;
+            }
+
+            var rows = new ObservableCollection<int>();
+            selection.SetValue(viewModel, rows);
+            grid.SelectionChanged += (sender, e) =>
+            {
+                viewModel.GetType().GetProperty("AllSelectedRecordsCount")?.SetValue(viewModel, grid.SelectedItems.Count);
+                rows.Clear();
+                foreach (var item in grid.SelectedItems)
+                {
+                    rows.Add(grid.Items.IndexOf(item));
+                }
+            };
         }
     }
 

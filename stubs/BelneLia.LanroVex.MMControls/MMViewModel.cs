@@ -30,7 +30,7 @@ namespace BelneLia.LanroVex.MMControls
 
         public CxsProvider ResolvedCxsProvider => this.provider ?? this.parent?.ResolvedCxsProvider;
 
-        private IMMFormHost FormHost => this.host ?? this.parent?.FormHost;
+        internal IMMFormHost FormHost => this.host ?? this.parent?.FormHost;
 
         protected bool IsInitialUpdate { get; private set; }
 
@@ -213,6 +213,25 @@ namespace BelneLia.LanroVex.MMControls
             this.FormHost?.CloseForm(this);
         }
 
+        /// <summary>Adds a child to the node at the path (expanded), at the index or, for -1, last.</summary>
+        protected void AddChild(string path, int index)
+        {
+            this.ResolvedCxsProvider.AddChild(this.ExpandDataPath(path), index);
+        }
+
+        /// <summary>Removes the children at the indexes from the node at the path (expanded); the stand-in asks
+        /// no confirmation, so the titles and the flag are not shown.</summary>
+        protected void DeleteChildren(string path, IEnumerable<int> indexes, IEnumerable<string> titles, bool confirm)
+        {
+            this.ResolvedCxsProvider.DeleteChildren(this.ExpandDataPath(path), indexes);
+        }
+
+        /// <summary>The view shows the view model again.</summary>
+        protected void UpdateDisplay(object what)
+        {
+            this.OnPropertyChanged(string.Empty);
+        }
+
         /// <summary>Asks the host to update all its forms from the tree.</summary>
         protected void UpdateAll()
         {
@@ -257,5 +276,7 @@ namespace BelneLia.LanroVex.MMControls
     /// <summary>The view model of a form (a sheet or a folder of tabs).</summary>
     public class MMTabPageViewModel : MMViewModel
     {
+        /// <summary>The form's view; an object, so that the view model loads where WPF does not.</summary>
+        public object View { get; internal set; }
     }
 }

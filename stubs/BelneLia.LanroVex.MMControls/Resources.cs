@@ -34,5 +34,16 @@ namespace BelneLia.LanroVex.Localization.Properties
         public static string MMMixer_Eoopti_Model_ViewModel_MMFrame1_state_DisabledPrompt => "Not available for this block.";
         public static string MMSep_Eoopti_Model_ViewModel_EOOptions => "EO options";
         public static string MMSep_Eoopti_Model_ViewModel_EOOptions_Outlet_stream_components => "Outlet stream components";
+        public static string MMMixer_Blocko_VarVec_ViewModel_DeleteVariable => "Delete variable";
+        public static string MMMixer_Blocko_VarVec_ViewModel_EditVariable => "Edit variable";
+        public static string MMMixer_Blocko_VarVec_ViewModel_PropmtLabel_Element => "Element: ";
+        public static string MMMixer_Blocko_VarVec_ViewModel_PropmtLabel_ID1 => "ID1: ";
+        public static string MMMixer_Blocko_VarVec_ViewModel_PropmtLabel_ID2 => "ID2: ";
+        public static string MMMixer_Blocko_VarVec_ViewModel_PropmtLabel_ID3 => "ID3: ";
+        public static string MMMixer_Blocko_VarVec_ViewModel_PropmtLabel_Sentence => "Sentence: ";
+        public static string MMMixer_Blocko_VarVec_ViewModel_PropmtLabel_Variable => "Variable: ";
+        public static string MMMixer_Blocko_VarVec_ViewModel_SelectVariableToDelete => "Select a variable to delete.";
+        public static string MMMixer_Blocko_VarVec_ViewModel_SelectVariableToEdit => "Select a variable to edit.";
+        public static string MMMixer_Blocko_VarVec_ViewModel_VariableDefinition => "Variable definition";
     }
 }

@@ -3,7 +3,10 @@
 namespace BelneLia.AspenCxs
 {
     using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
     using System.Globalization;
+    using System.Linq;
 
     public static class CxsConverter
     {
@@ -18,6 +21,13 @@ namespace BelneLia.AspenCxs
         {
             double number;
             return double.TryParse(ValueToString(value), NumberStyles.Float, CultureInfo.InvariantCulture, out number) ? (int)number : (int?)null;
+        }
+
+        /// <summary>The value as a list of texts: a list itself, or else null.</summary>
+        public static Collection<string> ValueToStringCollection(object value)
+        {
+            var texts = value as IEnumerable<string>;
+            return texts == null ? null : value as Collection<string> ?? new Collection<string>(texts.ToList());
         }
 
         /// <summary>The value as a flag: true, a non-zero number or "true"; null for no value.</summary>

@@ -5,6 +5,7 @@ namespace BelneLia.AspenCxs
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
+    using System.Globalization;
     using System.Linq;
 
     /// <summary>
@@ -56,6 +57,30 @@ namespace BelneLia.AspenCxs
             if (node != null)
             {
                 node.Attributes[attribute] = value;
+                this.Changed?.Invoke(path);
+            }
+        }
+
+        /// <summary>Adds a child to the node at the path, at the index or, for -1, last; its id is its number.</summary>
+        public void AddChild(string path, int index)
+        {
+            var node = this.Find(path, true);
+            var child = new CxsNode(node.Children.Count.ToString(CultureInfo.InvariantCulture));
+            node.Children.Insert(index < 0 ? node.Children.Count : index, child);
+            this.Changed?.Invoke(path + "." + child.Id);
+        }
+
+        /// <summary>Removes the children at the indexes from the node at the path.</summary>
+        public void DeleteChildren(string path, IEnumerable<int> indexes)
+        {
+            var node = this.Find(path, false);
+            if (node != null)
+            {
+                foreach (var index in indexes.OrderByDescending(i => i).Where(i => i < node.Children.Count))
+                {
+                    node.Children.RemoveAt(index);
+                }
+
                 this.Changed?.Invoke(path);
             }
         }

@@ -6,6 +6,7 @@ namespace BelneLia.AspenCxs.CxsViewModel
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
+    using System.Globalization;
     using System.Linq;
     using System.Runtime.CompilerServices;
 
@@ -23,6 +24,10 @@ namespace BelneLia.AspenCxs.CxsViewModel
         SingleString,
         Text,
         Ordinary,
+        Choice,
+        RealNumber,
+        EditStatusOfValue,
+        GetValuesUsingNodeIdVarIndexChoices,
 
         /// <summary>A list: the node's children.</summary>
         List,
@@ -47,6 +52,8 @@ namespace BelneLia.AspenCxs.CxsViewModel
         Upper,
         Uppercase,
         Lower,
+        Lowercase,
+        Capitalize,
         EngineeringNotation,
         HasOneItem,
         HasNoItems,
@@ -56,6 +63,7 @@ namespace BelneLia.AspenCxs.CxsViewModel
     {
         NotEqual,
         NotEquals,
+        GreaterThan,
     }
 
     /// <summary>A named property of a view-model type, declared once by the type.</summary>
@@ -138,6 +146,8 @@ namespace BelneLia.AspenCxs.CxsViewModel
         public CxsDisplayedCase DisplayedCase { get; set; }
 
         public bool AllowSort { get; set; }
+
+        public bool Sorted { get; set; }
 
         /// <summary>The test that shows what shows the variable; none shows it.</summary>
         public CxvLogicalTest IsVisibleCondition { get; set; }
@@ -263,9 +273,18 @@ namespace BelneLia.AspenCxs.CxsViewModel
         }
     }
 
-    /// <summary>A flag: whether all its tests hold is compared with Value.</summary>
+    /// <summary>
+    /// A flag: the attribute (value by default) of the node at its data path compared by its operator with
+    /// Value; or, without a data path, whether all its tests hold compared with Value.
+    /// </summary>
     public class CxvLogicalProperty : CxvPropertyBase
     {
+        public string DataPath { get; set; }
+
+        public string DataAttribute { get; set; }
+
+        public CxvLogicalOperator? Operator { get; set; }
+
         public object Value { get; set; }
 
         public Collection<CxvLogicalTest> Tests { get; } = new Collection<CxvLogicalTest>();
@@ -275,9 +294,11 @@ namespace BelneLia.AspenCxs.CxsViewModel
             return new CxvLogicalPropertyData(owner, declaration, this);
         }
 
-        internal bool IsTrue(MMViewModel owner)
+        internal bool IsTrue(MMViewModel owner, CxvPropertyWatch watch = null)
         {
-            return this.Tests.All(test => test.IsTrue(owner)) == Equals(this.Value, true);
+            return this.DataPath != null
+                ? CxvLogicalTest.Compare(owner.ExpandDataPathAndGet(this.DataPath, this.DataAttribute ?? "value", null, watch), this.Operator, this.Value)
+                : this.Tests.All(test => test.IsTrue(owner, watch)) == Equals(this.Value, true);
         }
     }
 
@@ -293,10 +314,28 @@ namespace BelneLia.AspenCxs.CxsViewModel
 
         public CxvLogicalOperator? Operator { get; set; }
 
-        internal bool IsTrue(MMViewModel owner)
+        internal bool IsTrue(MMViewModel owner, CxvPropertyWatch watch = null)
         {
-            var value = this.Parameter != null ? owner.ResolveParameter(this.Parameter) : owner.ExpandDataPathAndGet(this.DataPath, "value");
-            return this.Operator == null ? CxsConverter.ValueToBoolean(value) == true : !string.IsNullOrEmpty(CxsConverter.ValueToString(value));
+            var value = this.Parameter != null ? owner.ResolveParameter(this.Parameter) : owner.ExpandDataPathAndGet(this.DataPath, "value", null, watch);
+            return Compare(value, this.Operator, null);
+        }
+
+        /// <summary>With no operator, whether the value holds true; else the value compared with the other:
+        /// as texts for (not) equal, as numbers for greater than.</summary>
+        internal static bool Compare(object value, CxvLogicalOperator? op, object other)
+        {
+            double number, otherNumber;
+            switch (op)
+            {
+                case null:
+                    return CxsConverter.ValueToBoolean(value) == true;
+                case CxvLogicalOperator.GreaterThan:
+                    return double.TryParse(CxsConverter.ValueToString(value), NumberStyles.Float, CultureInfo.InvariantCulture, out number)
+                        && double.TryParse(CxsConverter.ValueToString(other), NumberStyles.Float, CultureInfo.InvariantCulture, out otherNumber)
+                        && number > otherNumber;
+                default:
+                    return (CxsConverter.ValueToString(value) ?? string.Empty) != (CxsConverter.ValueToString(other) ?? string.Empty);
+            }
         }
     }
 

@@ -148,15 +148,46 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         private string Parameter => ((CxvParameterProperty)this.Definition).Parameter;
     }
 
-    /// <summary>The value of a logical property.</summary>
+    /// <summary>The value of a logical property; when a node it reads changes it, the view model hears of it.</summary>
     public class CxvLogicalPropertyData : CxvPropertyData
     {
+        private readonly CxvPropertyWatch watch = new CxvPropertyWatch();
+        private bool last;
+
         internal CxvLogicalPropertyData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
             : base(owner, declaration, definition)
         {
+            this.last = this.Watch();
+            this.watch.PropertyDependencyChanged += (sender, e) =>
+            {
+                var now = this.Watch();
+                if (now != this.last)
+                {
+                    this.last = now;
+                    this.Owner.NotifyDataChanged(this.Declaration, "Value");
+                }
+            };
         }
 
         public bool Value => ((CxvLogicalProperty)this.Definition).IsTrue(this.Owner);
+
+        private bool Watch()
+        {
+            this.watch.Clear();
+            return ((CxvLogicalProperty)this.Definition).IsTrue(this.Owner, this.watch);
+        }
+    }
+
+    /// <summary>Variable data that a view model makes itself.</summary>
+    public class CxvManualVariableData
+    {
+        public object Value { get; set; }
+
+        public bool IsReadOnly { get; set; }
+
+        public bool IsCalculated { get; set; }
+
+        public bool IsEnabled { get; set; }
     }
 
     /// <summary>The child ids of the node at the data path, and the one chosen.</summary>

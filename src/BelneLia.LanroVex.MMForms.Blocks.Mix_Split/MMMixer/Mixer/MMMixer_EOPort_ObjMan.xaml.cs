@@ -4,12 +4,8 @@ using System.Runtime.InteropServices;
 
 
 using Microsoft.Practices.Composite.Presentation.Commands;
-using Microsoft.Practices.Composite.Presentation.Events;
-using Microsoft.Practices.Composite.Events;
 using BelneLia.AspenCxs.CxsViewModel;
-using BelneLia.AspenCxs.CxsViewModel.Commanding;
 using BelneLia.AspenCxs.CxsViewModel.ViewData;
-using BelneLia.AspenCxs.CxsViewModel.ViewDataEditing;
 
 using BelneLia.LanroVex.MMControls;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using BelneLia.AspenCxs;
 using BelneLia.AspenCxs.CxsViewModel;
-using BelneLia.AspenCxs.CxsViewModel.CompositeEvents;
 using BelneLia.AspenCxs.CxsViewModel.ViewData;
 using BelneLia.LanroVex.Localization.Properties;
 using BelneLia.LanroVex.MMControls;
