@@ -17,7 +17,6 @@ namespace BelneLia.AspenCxs.CxsViewModel
     {
         None,
         ValueAndUnits,
-
         Quantity,
         String,
         StringList,
