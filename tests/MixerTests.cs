@@ -2,7 +2,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
 {
     using System.Linq;
 
-    using BelneLia.AspenCxs.CxsViewModel;
     using BelneLia.AspenCxs.CxsViewModel.ViewData;
     using BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer;
 
