@@ -252,8 +252,10 @@ namespace BelneLia.LanroVex.MMControls
         {
             foreach (var items in this.data.Values.OfType<CxvVectorData>().ToList())
             {
+                // The rows the refresh adds had their first update when they were made.
+                var rows = items.ToList();
                 items.Refresh();
-                foreach (var item in items.ToList())
+                foreach (var item in rows.Intersect(items).ToList())
                 {
                     item.UpdateData();
                 }
