@@ -85,7 +85,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             this.Set("Input.SC_METHOD.2", "PRESOLVE");
             this.Set("Input.SC_TYPE.2", "GLOBALSCRIPT");
             this.Set("CC Nodes.GLOBSC.2", 1);
-            this.Set("Input.SC_METHOD.3", null);
+            this.Tree.BatchSet(Block + ".Input.SC_METHOD", "can_enter", null, true);
             var vm = this.Sheet(sheet);
             var edit = Command(vm, "cmdEdit");
             var selected = new ObservableCollection<int>();
@@ -108,6 +108,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             Assert.Equal("Root.Data.EO Configuration.Local Scripts.MYSCRIPT.Input", local.Parameters["Input"]);
 
             selected[0] = 1;
+            Assert.True(edit.CanExecute(null));
             edit.Execute(null);
             Assert.IsType<ShowMessageBoxEventArgs>(this.Host.Requests.Last());
 
@@ -160,9 +161,15 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
         }
 
         [Fact]
-        public void AddInputDialogClosesAfterUpdating()
+        public void AddInputDialogEditsTheTextAndClosesAfterUpdating()
         {
+            this.Set("Input.ADDINPUT", "PROP-SET PS1");
             var vm = this.Open(new MMMixer_AddInp_ViewModel());
+            var text = (CxvVariableData)vm.MMDescription1_var1;
+
+            Assert.Equal("PROP-SET PS1", text.Value);
+            text.Value = "PROP-SET PS1\nPROP-SET PS2";
+            Assert.Equal("PROP-SET PS1\nPROP-SET PS2", this.Get("Input.ADDINPUT"));
 
             vm.cmdClose_Command.Execute(null);
 

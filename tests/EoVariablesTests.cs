@@ -5,6 +5,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
     using System.Linq;
 
     using BelneLia.AspenCxs.CxsViewModel.ViewData;
+    using BelneLia.LanroVex.MMControls;
     using BelneLia.LanroVex.MMControls.CompositeEvents;
     using BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer;
 
@@ -19,9 +20,12 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
         [Fact]
         public void VariablesSheetDeletesTheSelectedVariable()
         {
-            this.Set("Input.FVN_VARTYPE.0", "BLOCK-VAR");
-            this.Set("Input.FVN_VARTYPE.1", "BLOCK-VEC");
-            this.Set("Input.FVN_VARTYPE.2", null);
+            // The variables are children with no name, as the wizard's <New> adds them; the user adds to the list.
+            this.Tree.AddChild(Block + ".Input.FVN_VARTYPE", -1);
+            this.Tree.AddChild(Block + ".Input.FVN_VARTYPE", -1);
+            this.Tree.BatchSet(Block + ".Input.FVN_VARTYPE", "can_enter", null, true);
+            this.Set("Input.FVN_VARTYPE.#0", "BLOCK-VAR");
+            this.Set("Input.FVN_VARTYPE.#1", "BLOCK-VEC");
             var vm = this.Open(new MMMixer_Blocko_VarVec_ViewModel());
             var selected = new ObservableCollection<int>();
             vm.SelectedRowIndexes = selected;
@@ -41,12 +45,14 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             selected.RemoveAt(1);
 
             vm.cmdDelete_Command.Execute(null);
-            Assert.Equal(new[] { "0", "2" }, (IEnumerable<string>)this.Tree.BatchGet(Block + ".Input.FVN_VARTYPE", "child_ids", null));
-            Assert.Equal(2, Items<MMMixer_Blocko_VarVec_ViewModel.grdDefine_GridData_ItemTemplate>(vm.grdDefine_GridData).Count);
+            Assert.Equal(new[] { "#0" }, (IEnumerable<string>)this.Tree.BatchGet(Block + ".Input.FVN_VARTYPE", "child_ids", null));
+            Assert.Equal(new[] { "#0", "#1" }, Items<MMViewModel>(vm.grdDefine_GridData).Select(r => r.ResolveParameter("y")));
             Assert.Equal("UpdateAll", this.Host.Requests.Last());
 
-            this.Tree.DeleteChildren(Block + ".Input.FVN_VARTYPE", new[] { 0, 1 });
             selected[0] = 0;
+            Assert.True(vm.cmdDelete_Command.CanExecute(null));
+            vm.cmdDelete_Command.Execute(null);
+            Assert.Empty((IEnumerable<string>)this.Tree.BatchGet(Block + ".Input.FVN_VARTYPE", "child_ids", null));
             Assert.False(vm.cmdDelete_Command.CanExecute(null));
         }
 
@@ -61,19 +67,17 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             this.Set("Input.FVC_SENTENCE.1", "RESULTS");
             this.Set("Input.FVC_ID1.1", "IGNORED");
             this.Set("Input.FVN_ID1.1", "S2");
+            this.Tree.BatchSet(Block + ".Input.FVN_VARTYPE", "can_enter", null, true);
             var rows = Items<MMMixer_Blocko_VarVec_ViewModel.grdDefine_GridData_ItemTemplate>(this.Open(new MMMixer_Blocko_VarVec_ViewModel()).grdDefine_GridData);
 
-            Assert.Equal(new object[] { "Variable: TEMP ID1: S1 ", "Variable: FLOW Sentence: RESULTS ID1: S2 " }, rows.Select(Description));
-            Assert.Equal(new[] { "EO Var", "EO Vec" }, rows.Select(r => Shown(r.MMComboBox1_MultiMap)));
+            Assert.Equal(new object[] { "Variable: TEMP ID1: S1 ", "Variable: FLOW Sentence: RESULTS ID1: S2 ", null }, rows.Select(Description));
+            Assert.Equal(new[] { "EO Var", "EO Vec", null }, rows.Select(r => Shown(r.MMComboBox1_MultiMap)));
 
             var changed = new List<string>();
             rows[0].PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
             this.Set("Input.FVN_ELEM.0", "3");
             Assert.Equal(new[] { "txtVarDefn_VarDefn" }, changed);
             Assert.Equal("Variable: TEMP ID1: S1 Element: 3 ", Description(rows[0]));
-
-            var pastTheLast = this.Open(new MMMixer_Blocko_VarVec_ViewModel.grdDefine_GridData_ItemTemplate(), ("y", "#2"));
-            Assert.Null(Description(pastTheLast));
         }
 
         [Fact]

@@ -61,6 +61,28 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
         }
 
         [Fact]
+        public void SpecificationRowTakesASplitFractionThenAFlowWithItsBasis()
+        {
+            this.Set("CC Nodes.HEATWORK", 1);
+            this.Set("Input.FRAC.S1", null);
+            var row = Items<MMFsplit_Input_Specif_ViewModel.grdSplit_GridData_ItemTemplate>(this.Open(new MMFsplit_Input_Specif_ViewModel()).grdSplit_GridData).Single();
+            var spec = (CxvSpecPropertyData)row.splitSpec;
+
+            spec.SelectedOption = spec.Options[0];
+            spec.Value = 0.4;
+            Assert.Equal(("Split fraction", "0.4", null), (spec.SelectedOption.Display, this.Get("Input.FRAC.S1"), spec.Basis));
+
+            spec.SelectedOption = spec.Options.Single(o => o.Display == "Flow");
+            Assert.Null(this.Get("Input.FRAC.S1"));
+            Assert.Equal("Flow", spec.SelectedOption.Display);
+            spec.Value = 12.5;
+            spec.Basis = "MASS";
+
+            Assert.Equal(("12.5", "MASS"), (this.Get("Input.BASIS_FLOW.S1"), this.Get("Input.FLOW_BASIS.S1")));
+            Assert.Equal(("Flow", 12.5, "MASS"), (spec.SelectedOption.Display, spec.Value, spec.Basis));
+        }
+
+        [Fact]
         public void ClearingARowsKeyNumberRefreshesItsSpecOptions()
         {
             this.Set("CC Nodes.HEATWORK", 1);
@@ -123,6 +145,27 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             streams.SelectedItem = "S1";
             Assert.True(((CxvPropertyData)vm.MMListPicker1_state).IsEnabled);
             Assert.Equal(new[] { "WATER", "METHANOL" }, (IEnumerable<string>)((CxvVariableData)vm.MMListPicker1_var1).Value);
+        }
+
+        [Fact]
+        public void KeyComponentsKeepThePickedListOfAKey()
+        {
+            this.Set("Input.COMPS.1.S1.WATER", null);
+            this.Set("Input.COMPS.1.S1.METHANOL", null);
+            var vm = this.Open(new MMFsplit_Input_Keycom_ViewModel());
+            var keys = (CxvAdvCollectionData)vm.MMMenuButton1_var1;
+            var components = (CxvVariableData)vm.MMListPicker1_var1;
+            keys.SelectedItem = "1";
+            ((CxvAdvCollectionData)vm.MMMenuButton2_var1).SelectedItem = "S1";
+
+            components.Value = new[] { "METHANOL" };
+            Assert.Equal(new[] { "METHANOL" }, (IEnumerable<string>)components.Value);
+
+            keys.SelectedItem = "3";
+            components.Value = new[] { "WATER", "ETHANOL" };
+
+            Assert.Equal(new[] { "WATER", "ETHANOL" }, (IEnumerable<string>)components.Value);
+            Assert.Equal(new[] { "1", "3" }, keys.Items);
         }
 
         [Fact]

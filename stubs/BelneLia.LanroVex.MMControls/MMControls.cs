@@ -223,8 +223,14 @@ namespace BelneLia.LanroVex.MMControls
     {
     }
 
-    public class MMDescription : ContentControl
+    /// <summary>A text of several lines.</summary>
+    public class MMDescription : TextBox
     {
+        public MMDescription()
+        {
+            this.AcceptsReturn = true;
+            this.TextWrapping = TextWrapping.Wrap;
+        }
     }
 
     public class MMFrame : ContentControl

@@ -101,6 +101,7 @@ namespace BelneLia.LanroVex.MMControls
             {
                 list.DisplayMemberPath = "Display";
                 bind(ItemsControl.ItemsSourceProperty, ".Options");
+                bind(Selector.SelectedItemProperty, ".SelectedOption");
             }
             else if (control is ComboBox && has("_var1"))
             {

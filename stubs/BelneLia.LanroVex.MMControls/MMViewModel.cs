@@ -169,13 +169,13 @@ namespace BelneLia.LanroVex.MMControls
             target?.GetType().GetProperty(path.Substring(dot + 1))?.SetValue(target, value);
         }
 
-        /// <summary>Writes the node at a data path; the declaration's data has then changed.</summary>
-        internal void WriteData(CxvPropertyDeclaration declaration, string path, object value)
+        /// <summary>Writes the node at a data path (its value by default); the declaration's data has then changed.</summary>
+        internal void WriteData(CxvPropertyDeclaration declaration, string path, object value, string attribute = "value")
         {
             var fullPath = this.ExpandDataPath(path);
             if (fullPath != null)
             {
-                this.ResolvedCxsProvider?.BatchSet(fullPath, "value", null, value);
+                this.ResolvedCxsProvider?.BatchSet(fullPath, attribute, null, value);
             }
 
             if (declaration != null)

@@ -31,7 +31,7 @@ namespace BelneLia.AspenCxs
             switch (attribute)
             {
                 case "child_ids":
-                    return new Collection<string>(node.Children.Select(child => child.Id).ToList());
+                    return new Collection<string>(node.Children.Select((child, index) => child.Id ?? "#" + index).ToList());
                 case "child_count":
                     return node.Children.Count;
                 default:
@@ -49,25 +49,39 @@ namespace BelneLia.AspenCxs
         internal event Action<string> Changed;
 
         /// <summary>
-        /// Writes an attribute of the node at the path, making the missing nodes of a named path.
+        /// Writes an attribute of the node at the path, making the missing nodes of a named path; "child_ids"
+        /// makes the given ids the node's children, in their order, keeping the children it had of those ids.
         /// </summary>
         public void BatchSet(string path, string attribute, string qualifier, object value)
         {
             var node = this.Find(path, true);
-            if (node != null)
+            if (node == null)
+            {
+                return;
+            }
+
+            if (attribute == "child_ids")
+            {
+                var children = (CxsConverter.ValueToStringCollection(value) ?? new Collection<string>()).Select(id => Child(node, id) ?? new CxsNode(id)).ToList();
+                node.Children.Clear();
+                node.Children.AddRange(children);
+            }
+            else
             {
                 node.Attributes[attribute] = value;
-                this.Changed?.Invoke(path);
             }
+
+            this.Changed?.Invoke(path);
         }
 
-        /// <summary>Adds a child to the node at the path, at the index or, for -1, last; its id is its number.</summary>
+        /// <summary>Adds a child with no name to the node at the path, at the index or, for -1, last: "#" and its
+        /// position address it.</summary>
         public void AddChild(string path, int index)
         {
             var node = this.Find(path, true);
-            var child = new CxsNode(node.Children.Count.ToString(CultureInfo.InvariantCulture));
-            node.Children.Insert(index < 0 ? node.Children.Count : index, child);
-            this.Changed?.Invoke(path + "." + child.Id);
+            var position = index < 0 ? node.Children.Count : index;
+            node.Children.Insert(position, new CxsNode(null));
+            this.Changed?.Invoke(path + ".#" + position.ToString(CultureInfo.InvariantCulture));
         }
 
         /// <summary>Removes the children at the indexes from the node at the path.</summary>
@@ -95,10 +109,7 @@ namespace BelneLia.AspenCxs
             var node = this.root;
             foreach (var segment in path.Split('.'))
             {
-                int index;
-                var child = segment.StartsWith("#", StringComparison.Ordinal) && int.TryParse(segment.Substring(1), out index)
-                    ? node.Children.ElementAtOrDefault(index)
-                    : node.Children.FirstOrDefault(c => c.Id == segment);
+                var child = Child(node, segment);
                 if (child == null && create && !segment.StartsWith("#", StringComparison.Ordinal))
                 {
                     child = new CxsNode(segment);
@@ -114,6 +125,15 @@ namespace BelneLia.AspenCxs
             }
 
             return node;
+        }
+
+        /// <summary>The child of the node that the segment names: "#n" the n-th, else the one of that id.</summary>
+        private static CxsNode Child(CxsNode node, string segment)
+        {
+            int index;
+            return segment.StartsWith("#", StringComparison.Ordinal) && int.TryParse(segment.Substring(1), out index)
+                ? node.Children.ElementAtOrDefault(index)
+                : node.Children.FirstOrDefault(c => c.Id == segment);
         }
 
         private class CxsNode

@@ -239,10 +239,9 @@ namespace BelneLia.AspenCxs.CxsViewModel
     {
     }
 
-    /// <summary>The description kept at a node; it holds its declaration.</summary>
-    public class CxvDescriptionProperty : CxvPropertyBase
+    /// <summary>The description kept at a node: a text, read and written as a variable's value.</summary>
+    public class CxvDescriptionProperty : CxvVariableProperty
     {
-        public string DataPath { get; set; }
     }
 
     /// <summary>The property of the first of its choices that holds; none where none holds.</summary>

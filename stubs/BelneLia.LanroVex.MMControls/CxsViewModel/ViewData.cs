@@ -39,7 +39,8 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         {
         }
 
-        /// <summary>The node's value; its children's ids for a List or a multipart, its id for a refstr, a name or a stream.</summary>
+        /// <summary>The node's value; its children's ids for a List or a multipart (set, they become its children),
+        /// its id for a refstr, a name or a stream.</summary>
         public object Value
         {
             get
@@ -60,7 +61,8 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
 
             set
             {
-                this.Owner.WriteData(this.Declaration, this.Property.DataPath, value);
+                var list = this.Property.ExposeAs == CxvVariableTypeCode.List || this.Property.ExposeAs == CxvVariableTypeCode.multipart;
+                this.Owner.WriteData(this.Declaration, this.Property.DataPath, value, list ? "child_ids" : "value");
             }
         }
 
@@ -95,9 +97,12 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         private CxvBooleanProperty Property => (CxvBooleanProperty)this.Definition;
     }
 
-    /// <summary>A spec: its options, and the one specified, whose node holds a value.</summary>
+    /// <summary>A spec: its options, and the one chosen: the first whose node holds a value, or else the one the
+    /// user picked; its value and its basis are at that option's paths.</summary>
     public class CxvSpecPropertyData : CxvPropertyData, INotifyPropertyChanged
     {
+        private CxvSpecOption picked;
+
         internal CxvSpecPropertyData(MMViewModel owner, CxvPropertyDeclaration declaration, CxvPropertyBase definition)
             : base(owner, declaration, definition)
         {
@@ -105,9 +110,38 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
 
         public Collection<CxvSpecOption> Options => ((CxvSpecProperty)this.Definition).Options;
 
-        public CxvSpecOption SelectedOption => this.Options.FirstOrDefault(option => this.ValueOf(option) != null);
+        /// <summary>Picking an option clears the nodes of the others.</summary>
+        public CxvSpecOption SelectedOption
+        {
+            get
+            {
+                return this.Options.FirstOrDefault(option => this.ValueOf(option) != null) ?? this.picked;
+            }
 
-        public object Value => this.SelectedOption == null ? null : this.ValueOf(this.SelectedOption);
+            set
+            {
+                this.picked = value;
+                foreach (var option in this.Options.Where(option => option != value && this.ValueOf(option) != null).ToList())
+                {
+                    this.Owner.WriteData(null, option.DataPath, null);
+                }
+
+                this.Owner.NotifyDataChanged(this.Declaration, "SelectedOption");
+            }
+        }
+
+        public object Value
+        {
+            get { return this.SelectedOption == null ? null : this.ValueOf(this.SelectedOption); }
+            set { this.Owner.WriteData(this.Declaration, this.SelectedOption?.DataPath, value); }
+        }
+
+        /// <summary>The basis of the value; null where the chosen option has none.</summary>
+        public object Basis
+        {
+            get { return this.Owner.ExpandDataPathAndGet(this.SelectedOption?.BasisPath, "value"); }
+            set { this.Owner.WriteData(this.Declaration, this.SelectedOption?.BasisPath, value); }
+        }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -211,7 +245,8 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         private CxvAdvCollectionProperty Property => (CxvAdvCollectionProperty)this.Definition;
     }
 
-    /// <summary>One item view model per child of the index basis' node, in the children's order.</summary>
+    /// <summary>One item view model per child of the index basis' node, in the children's order, and a new-entry
+    /// row where the node can be entered.</summary>
     public class CxvVectorData : ObservableCollection<MMViewModel>
     {
         private readonly CxvPropertyData data;
@@ -228,6 +263,12 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
             var property = (CxvVectorProperty)this.data.Definition;
             var basis = property.IndexBasis;
             var ids = this.data.Owner.ExpandDataPathAndGet(basis.DataPath, "child_ids") as Collection<string> ?? new Collection<string>();
+            if (CxsConverter.ValueToBoolean(this.data.Owner.ExpandDataPathAndGet(basis.DataPath, "can_enter")) == true)
+            {
+                // A list the user adds to: one more, last row, for a new entry.
+                ids.Add("#" + ids.Count);
+            }
+
             for (var index = 0; index < ids.Count; index++)
             {
                 var id = basis.UseChildId ? ids[index] : "#" + index;
