@@ -5,6 +5,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
     using System.Linq;
     using System.Xml.Linq;
 
+    using BelneLia.LanroVex.MMControls;
     using BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep2;
 
     using Xunit;
@@ -16,8 +17,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
         private static readonly string[] InputControls = { "MMComboEdit", "MMAdvancedComboEdit", "MMVariableEdit", "MMSpinBox", "MMScrollArea", "MMScrollAreaMS", "MMCheckBox", "MMListPicker" };
 
         /// <summary>
-        /// A view's control X shows its view model's properties X, X_var1..., X_MultiMap, X_GridData: every input
-        /// control of a view whose view model X_ViewModel is in the build finds one (the controls of templates aside).
+        /// A view's control X shows its view model's property X, X_MultiMap, X_GridData or its data (X_var1, or else its
+        /// one X_name data): every input control of a view whose view model X_ViewModel is in the build finds one that
+        /// the view binds (the controls of templates aside).
         /// </summary>
         [Fact]
         public void EveryInputControlOfAViewFindsItsViewModelProperties()
@@ -38,7 +40,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
                 where InputControls.Contains(control.Name.LocalName) && control.Attribute(Xaml + "Name") != null
                 where !control.Ancestors().Any(a => a.Name.LocalName == "DataTemplate")
                 let name = (string)control.Attribute(Xaml + "Name")
-                where !viewModel.GetProperties().Any(p => p.Name == name || p.Name.StartsWith(name + "_", StringComparison.Ordinal))
+                where !new[] { name, name + "_MultiMap", name + "_GridData" }.Any(p => viewModel.GetProperty(p) != null)
+                    && ((MMViewModel)Activator.CreateInstance(viewModel)).DataPropertyOf(name) == null
                 select Path.GetFileName(file) + ": " + name;
 
             // The Advanc sheet's MMAdvCombo1: its view model declares nothing for it, and nothing says what it shows.

@@ -31,6 +31,26 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
         }
 
         [Fact]
+        public void InputFolderFlashOptionsTabShowsThePhasesOfTheFormsBlockAndUpdatesWithIt()
+        {
+            this.Set("Input.NPHASE", 1);
+            this.Set("Input.PHASE", "V");
+            this.Set("Input.BLKOPFREWAT", "NO");
+            var form = this.Open(new MMSsplit_Input_ViewModel());
+            var flash = new MMSsplit_Input_FlashO_ViewModel();
+            var changes = 0;
+            flash.PropertyChanged += (sender, e) => changes++;
+
+            // As the folder's view does with the view model that its Flash Options tab sets as a DataContext.
+            flash.Nest(form);
+            Assert.Equal("Vapor-Only", Shown(flash.cboPhase_MultiMap));
+
+            changes = 0;
+            form.UpdateData();
+            Assert.NotEqual(0, changes);
+        }
+
+        [Fact]
         public void SpecificationsShowTheSubstreamRowsOfTheChosenStream()
         {
             this.Set("Input.FRAC.S1.MIXED", 0.4);

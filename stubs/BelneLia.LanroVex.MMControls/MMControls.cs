@@ -5,7 +5,10 @@ namespace BelneLia.LanroVex.MMControls
     using System.Collections.ObjectModel;
     using System.Windows;
     using System.Windows.Controls;
+    using System.Windows.Data;
     using System.Windows.Markup;
+
+    using BelneLia.AspenCxs.CxsViewModel.ViewData;
 
     public class MMTabStrip : TabControl
     {
@@ -237,11 +240,12 @@ namespace BelneLia.LanroVex.MMControls
     {
     }
 
-    /// <summary>A combo box with its label, showing the data object of its DataSource.</summary>
+    /// <summary>A combo box with its label, showing the data object of its DataSource: a multimap's options and
+    /// chosen value, or else a value as its text.</summary>
     public class MMComboBox : ComboBox
     {
         public static readonly DependencyProperty DataSourceProperty =
-            DependencyProperty.Register("DataSource", typeof(object), typeof(MMComboBox));
+            DependencyProperty.Register("DataSource", typeof(object), typeof(MMComboBox), new PropertyMetadata((d, e) => ((MMComboBox)d).Show(e.NewValue)));
 
         public string Label { get; set; }
 
@@ -249,6 +253,26 @@ namespace BelneLia.LanroVex.MMControls
         {
             get { return this.GetValue(DataSourceProperty); }
             set { this.SetValue(DataSourceProperty, value); }
+        }
+
+        private void Show(object data)
+        {
+            // Bound along the DataSource's own path where it has one, so that it follows the view model's updates.
+            var path = BindingOperations.GetBinding(this, DataSourceProperty)?.Path.Path;
+            var value = path == null ? new Binding("Value") { Source = data } : new Binding(path + ".Value");
+            var multiMap = data as CxvMultiMapData;
+            if (multiMap != null)
+            {
+                this.DisplayMemberPath = "Display";
+                this.SelectedValuePath = "Value";
+                this.ItemsSource = multiMap.Options;
+                this.SetBinding(SelectedValueProperty, value);
+            }
+            else
+            {
+                this.IsEditable = true;
+                this.SetBinding(TextProperty, value);
+            }
         }
     }
 

@@ -12,6 +12,7 @@ namespace BelneLia.LanroVex.MMControls
     using System.Windows.Data;
 
     using BelneLia.AspenCxs;
+    using BelneLia.AspenCxs.CxsViewModel.ViewData;
 
     /// <summary>
     /// A form: one sheet or dialog. The host creates it, then hands it its data: the form creates the view
@@ -36,24 +37,46 @@ namespace BelneLia.LanroVex.MMControls
             BindNamedControls(this, viewModel);
         }
 
+        /// <summary>Binds the named controls; a view model that the XAML sets as a DataContext takes its data from the
+        /// form's view model, and the controls within it bind to it.</summary>
         private static void BindNamedControls(DependencyObject element, MMViewModel viewModel)
         {
             foreach (var control in LogicalTreeHelper.GetChildren(element).OfType<FrameworkElement>())
             {
+                var nested = control.ReadLocalValue(DataContextProperty) as MMViewModel;
+                nested?.Nest(viewModel);
                 if (control.Name.Length > 0)
                 {
-                    Bind(control, viewModel);
+                    Bind(control, nested ?? viewModel);
                 }
 
-                BindNamedControls(control, viewModel);
+                BindNamedControls(control, nested ?? viewModel);
             }
         }
 
         private static void Bind(FrameworkElement control, MMViewModel viewModel)
         {
             Func<string, bool> has = suffix => viewModel.GetType().GetProperty(control.Name + suffix) != null;
-            Action<DependencyProperty, string> bind = (property, path) => control.SetBinding(property, new Binding(control.Name + path));
             var list = control as ItemsControl;
+            Action<DependencyProperty, string> bind = (property, path) =>
+            {
+                if (property == ItemsControl.ItemsSourceProperty)
+                {
+                    // The view model's items replace those that the XAML gives the list.
+                    list.Items.Clear();
+                }
+
+                control.SetBinding(property, new Binding(control.Name + path) { Source = viewModel });
+            };
+
+            // The data the control shows: X_var1, or else, for an edit, a check box or a combo box, its one X_name data.
+            var var1 = has("_var1") || control is TextBox || control is CheckBox || control is ComboBox
+                ? viewModel.DataPropertyOf(control.Name)?.Substring(control.Name.Length) : null;
+            if (var1 != null)
+            {
+                bind(IsEnabledProperty, var1 + ".IsEnabled");
+            }
+
             if (has("_state"))
             {
                 bind(IsEnabledProperty, "_state.IsEnabled");
@@ -74,21 +97,13 @@ namespace BelneLia.LanroVex.MMControls
                 bind(TagProperty, "_var");
             }
 
-            if (control is CheckBox && has("_var1"))
+            if (control is CheckBox && var1 != null)
             {
-                bind(ToggleButton.IsCheckedProperty, "_var1.Value");
+                bind(ToggleButton.IsCheckedProperty, var1 + ".Value");
             }
-            else if (control is ButtonBase)
+            else if (control is ButtonBase && has("_Command"))
             {
-                if (has("_Command"))
-                {
-                    bind(ButtonBase.CommandProperty, "_Command");
-                }
-
-                if (has("_var1"))
-                {
-                    bind(IsEnabledProperty, "_var1.IsEnabled");
-                }
+                bind(ButtonBase.CommandProperty, "_Command");
             }
             else if (control is ComboBox && has("_MultiMap"))
             {
@@ -103,14 +118,20 @@ namespace BelneLia.LanroVex.MMControls
                 bind(ItemsControl.ItemsSourceProperty, ".Options");
                 bind(Selector.SelectedItemProperty, ".SelectedOption");
             }
-            else if (control is ComboBox && has("_var1"))
+            else if (control is ComboBox && viewModel.GetType().GetProperty(control.Name + var1)?.GetValue(viewModel) is CxvAdvCollectionData)
             {
-                bind(ItemsControl.ItemsSourceProperty, "_var1.Items");
-                bind(Selector.SelectedItemProperty, "_var1.SelectedItem");
+                bind(ItemsControl.ItemsSourceProperty, var1 + ".Items");
+                bind(Selector.SelectedItemProperty, var1 + ".SelectedItem");
             }
-            else if (control is TextBox && has("_var1"))
+            else if (control is ComboBox && var1 != null)
             {
-                bind(TextBox.TextProperty, "_var1.Value");
+                // An editable combo shows and writes a variable's value as its text.
+                ((ComboBox)control).IsEditable = true;
+                bind(ComboBox.TextProperty, var1 + ".Value");
+            }
+            else if (control is TextBox && var1 != null)
+            {
+                bind(TextBox.TextProperty, var1 + ".Value");
             }
             else if (list != null && has("_GridData"))
             {

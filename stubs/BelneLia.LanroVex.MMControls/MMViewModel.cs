@@ -21,6 +21,7 @@ namespace BelneLia.LanroVex.MMControls
     {
         private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
         private readonly Dictionary<CxvPropertyBase, object> data = new Dictionary<CxvPropertyBase, object>();
+        private readonly List<MMViewModel> nested = new List<MMViewModel>();
         private CxsProvider provider;
         private IMMFormHost host;
         private MMViewModel parent;
@@ -58,6 +59,7 @@ namespace BelneLia.LanroVex.MMControls
             try
             {
                 this.OnUpdateData();
+                this.nested.ForEach(viewModel => viewModel.UpdateData());
             }
             finally
             {
@@ -195,6 +197,29 @@ namespace BelneLia.LanroVex.MMControls
             this.parent = holder;
             this.parameters[name] = value;
             this.UpdateData();
+        }
+
+        /// <summary>A view model that the form's XAML sets as a DataContext takes the tree, the parameters and the host
+        /// from the form's view model, and updates with it.</summary>
+        internal void Nest(MMViewModel form)
+        {
+            this.parent = form;
+            form.nested.Add(this);
+            this.UpdateData();
+        }
+
+        /// <summary>The property whose data a named control shows: X_var1, or else its one X_name property whose data
+        /// has a Value; null where it has none or several.</summary>
+        internal string DataPropertyOf(string control)
+        {
+            var named = this.GetType().GetProperties().Where(p => p.Name.StartsWith(control + "_", StringComparison.Ordinal)).ToList();
+            var data = named.Where(p => p.Name == control + "_var1").ToList();
+            if (data.Count == 0)
+            {
+                data = named.Where(p => p.GetValue(this)?.GetType().GetProperty("Value") != null).ToList();
+            }
+
+            return data.Count == 1 ? data[0].Name : null;
         }
 
         /// <summary>Asks the host to open a form, by FormProgId or FormType.</summary>
