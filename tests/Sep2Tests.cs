@@ -81,7 +81,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
 
             Assert.Equal(-12.5, ((CxvVariableData)vm.lbtuDuty_var1).Value);
             var rows = Items<MMSep2_Result_Summar_ViewModel.grdSpltFrac_GridData_ItemTemplate>(vm.grdSpltFrac_GridData);
-            Assert.Equal(new object[] { "WATER", "METHANOL" }, rows.Select(r => r.ResolveParameter("yy")));
+            Assert.Equal(new object[] { "WATER", "METHANOL" }, rows.Select(r => ((CxvVariableData)r.txtCompId_var1).Value));
             var methanol = Items<MMSep2_Result_Summar_ViewModel.grdSpltFrac_GridData_ItemTemplate_inner_ItemTemplate>(rows[1].inner);
             Assert.Equal(new object[] { "S1", "S2" }, methanol.Select(c => ((CxvParameterData)c.txtStreamId_var1).Value));
             Assert.Equal(new object[] { 1.0, 0.0 }, methanol.Select(c => ((CxvVariableData)c.txtCompfrac_var1).Value));

@@ -74,7 +74,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep2
             public static readonly CxvPropertyDeclaration txtCompId_var1_Property =
                                     CxvPropertyDeclaration.Register("txtCompId_var1", typeof(MMSep2_Result_Summar_ViewModel.grdSpltFrac_GridData_ItemTemplate),
                                     new CxvVariableProperty {
-                                        ExposeAs = CxvVariableTypeCode.None,
+                                        ExposeAs = CxvVariableTypeCode.CommonEngineeringName,
                                         DataPath = "@main.Output.COMPFRAC.@Substr2.@yy"
                                     });
             public static readonly CxvPropertyDeclaration inner_Property =
