@@ -132,7 +132,7 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
 
         public object Value
         {
-            get { return this.SelectedOption == null ? null : this.ValueOf(this.SelectedOption); }
+            get { return this.Owner.ExpandDataPathAndGet(this.SelectedOption?.DataPath, "value"); }
             set { this.Owner.WriteData(this.Declaration, this.SelectedOption?.DataPath, value); }
         }
 
