@@ -67,6 +67,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Tests
             this.Set("Input.FVC_SENTENCE.1", "RESULTS");
             this.Set("Input.FVC_ID1.1", "S2");
             this.Set("Input.FVN_ID1.1", "IGNORED");
+            this.Set("Input.FVN_ID3.1", "IGNORED");
+            this.Set("Input.FVN_ELEM.1", "IGNORED");
             this.Tree.BatchSet(Block + ".Input.FVN_VARTYPE", "can_enter", null, true);
             var rows = Items<MMMixer_Blocko_VarVec_ViewModel.grdDefine_GridData_ItemTemplate>(this.Open(new MMMixer_Blocko_VarVec_ViewModel()).grdDefine_GridData);
 

@@ -267,8 +267,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
                     PromptVec[1] = "FVC_SENTENCE";
                     PromptVec[2] = "FVC_ID1";
                     PromptVec[3] = "FVC_ID2";
-                    PromptVec[4] = "FVN_ID3";
-                    PromptVec[5] = "FVN_ELEM";
+                    PromptVec[4] = "FVC_ID3";
+                    PromptVec[5] = "FVC_ELEM";
                 }
             }
 
