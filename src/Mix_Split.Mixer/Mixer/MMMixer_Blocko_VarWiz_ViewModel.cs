@@ -286,6 +286,10 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
                                     {
                                         cboRowsvw_Enabled[j] = false;
                                     }
+                                    else
+                                    {
+                                        cboRowsvw_Enabled[j] = true;
+                                    }
 
                                     //從option list判斷要畫cbo還是畫txt
                                     if (ExpandDataPathAndGet("@main.Input." + var + "." + eoname, "option_list") == DBNull.Value)
