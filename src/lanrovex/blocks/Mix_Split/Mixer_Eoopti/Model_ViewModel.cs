@@ -501,12 +501,20 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
             {
                 if (!ReferenceEquals(value, _selectedRowIndexes))
                 {
+                    if (this._selectedRowIndexes != null)
+                    {
+                        this._selectedRowIndexes.CollectionChanged -= this._selectedRowIndexes_CollectionChanged;
+                    }
                     this._selectedRowIndexes = value;
                     // register events
-                    this._selectedRowIndexes.CollectionChanged -= (e, s) => { this.cmdEdit_Command.RaiseCanExecuteChanged(); };
-                    this._selectedRowIndexes.CollectionChanged += (e, s) => { this.cmdEdit_Command.RaiseCanExecuteChanged(); };
+                    this._selectedRowIndexes.CollectionChanged += this._selectedRowIndexes_CollectionChanged;
                 }
             }
+        }
+
+        private void _selectedRowIndexes_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+        {
+            this.cmdEdit_Command.RaiseCanExecuteChanged();
         }
 
         

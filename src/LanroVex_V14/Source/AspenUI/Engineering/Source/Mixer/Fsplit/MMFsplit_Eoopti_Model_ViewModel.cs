@@ -249,11 +249,17 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
       {
         if (value != _selectedRowIndexes)
         {
+          if (_selectedRowIndexes != null)
+            _selectedRowIndexes.CollectionChanged -= _selectedRowIndexes_CollectionChanged;
           _selectedRowIndexes = value;
-          _selectedRowIndexes.CollectionChanged -= (s, e) => { cmdEdit_Command.RaiseCanExecuteChanged(); };
-          _selectedRowIndexes.CollectionChanged += (s, e) => { cmdEdit_Command.RaiseCanExecuteChanged(); };
+          _selectedRowIndexes.CollectionChanged += _selectedRowIndexes_CollectionChanged;
         }
       }
+    }
+
+    private void _selectedRowIndexes_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+    {
+      cmdEdit_Command.RaiseCanExecuteChanged();
     }
 
     public class grdScMeth_GridData_ItemTemplate : MMViewModel
