@@ -28,7 +28,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
 		}
     #endregion
  
-    #region 13 Module 1_19
+    #region Properties
               /// <summary>
         /// [CxvPropertyDeclaration(  Name="lbtuTempTol_var1" )]
         /// </summary>

@@ -398,11 +398,11 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
                 int selectedIndex = _selectedRowIndexes[0];
                 if (selectedIndex >= 0)
                 {
-                    //prepare data path for scipt
+                    //prepare data path for script
                     grdScMeth_GridData_ItemTemplate data = (grdScMeth_GridData as IList)[selectedIndex] as grdScMeth_GridData_ItemTemplate;
                     string scriptType = data.ResolveViewPropertyPath("MMComboBox2_var1.Value") as string;
-                    string sciptID = data.ResolveViewPropertyPath("ID.Value") as string;
-                    string dataPath = CxsConverter.ValueToString(ResolveParameter("main", null)) as string;
+                    string scriptID = data.ResolveViewPropertyPath("ID.Value") as string;
+                    string dataPath = CxsConverter.ValueToString(ResolveParameter("main", null));
                     int loc = dataPath.LastIndexOf("Data");
                     if (loc > 0)
                         dataPath = dataPath.Substring(0, loc + 4);
@@ -412,7 +412,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
 
                     if (string.Compare(scriptType, "Localscript", StringComparison.OrdinalIgnoreCase) == 0)
                     {
-                        if (!string.IsNullOrEmpty(sciptID))
+                        if (!string.IsNullOrEmpty(scriptID))
                         {
                             DisplayFormEventArgs args = new DisplayFormEventArgs()
                             {
@@ -426,7 +426,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
                             };
 
                             string scriptPath = dataPath + "Local Scripts.";
-                            args.Parameters.Add("Input", scriptPath + sciptID + ".Input");
+                            args.Parameters.Add("Input", scriptPath + scriptID + ".Input");
                             DisplayForm(args);
                         }
                         else
@@ -440,7 +440,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
                     }
                     else if (string.Compare(scriptType, "Globalscript", StringComparison.OrdinalIgnoreCase) == 0)
                     {
-                        if (!string.IsNullOrEmpty(sciptID))
+                        if (!string.IsNullOrEmpty(scriptID))
                         {
                             DisplayFormEventArgs args = new DisplayFormEventArgs()
                             {
@@ -454,7 +454,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Mixer
                             };
 
                             string scriptPath = dataPath + "Global Scripts.";
-                            args.Parameters.Add("Input", scriptPath + sciptID + ".Input");
+                            args.Parameters.Add("Input", scriptPath + scriptID + ".Input");
                             DisplayForm(args);
                         }
                         else

@@ -99,8 +99,8 @@ new CxvMultiMapOption { Display = "Vapor-Liquid-DirtyWater", DisplayResourceKey 
                     string path_visited = @".Input.VISITED";
                     string fullpath_visit = ExpandDataPath("@main") + path_visited;
 
-                    object spath = ResolvedCxsProvider.BatchGet(fullpath_visit, "value", (string)null);
-                    int vstatus = (CxsConverter.ValueToInt32(spath) ?? 0);           // flash visit flag
+                    object visited = ResolvedCxsProvider.BatchGet(fullpath_visit, "value", (string)null);
+                    int vstatus = (CxsConverter.ValueToInt32(visited) ?? 0);           // flash visit flag
                     if (vstatus == 0)
                     {
                         ResolvedCxsProvider.BatchSet(fullpath_visit, "value", (string)null, 1);
