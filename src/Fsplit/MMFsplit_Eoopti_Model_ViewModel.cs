@@ -55,12 +55,12 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
 
     private void cmdAddVar_CommandExecute(object parameter)
     {
-      string t = ExpandDataPathAndGet(@"@main", "type") as string;
-      if (string.IsNullOrEmpty(t)) return;
+      string blockType = ExpandDataPathAndGet(@"@main", "type") as string;
+      if (string.IsNullOrEmpty(blockType)) return;
 
       DisplayFormEventArgs e = new DisplayFormEventArgs();
       e.LegacyFlags = 0;
-      switch (t.ToUpperInvariant())
+      switch (blockType.ToUpperInvariant())
       {
         case "MIXER":
           e.FormProgId = "MMMixer.MMMixer_RTOpt_Input";
@@ -175,16 +175,16 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             if (!string.IsNullOrEmpty(sCurrID))
             {
-              DisplayFormEventArgs dffea = new DisplayFormEventArgs();
-              dffea.FormProgId = "MMScMethod.MMScMethod_Setup_LocScr";
-              dffea.LegacyFlags = 0;
-              dffea.HelpId = 166;
-              dffea.HelpFile = "eoconf.hlp";
-              dffea.ShowPrompts = true;
-              dffea.ShortName = Resources.MMACMModel_Blocko_EOOptions_LocalScript;
+              DisplayFormEventArgs args = new DisplayFormEventArgs();
+              args.FormProgId = "MMScMethod.MMScMethod_Setup_LocScr";
+              args.LegacyFlags = 0;
+              args.HelpId = 166;
+              args.HelpFile = "eoconf.hlp";
+              args.ShowPrompts = true;
+              args.ShortName = Resources.MMACMModel_Blocko_EOOptions_LocalScript;
               String idpath = parentPath + "Local Scripts.";
-              dffea.Parameters.Add("Input", idpath + sCurrID + ".Input");
-              this.DisplayForm(dffea);
+              args.Parameters.Add("Input", idpath + sCurrID + ".Input");
+              this.DisplayForm(args);
             }
             else
             {
@@ -199,16 +199,16 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             if (!string.IsNullOrEmpty(sCurrID))
             {
-              DisplayFormEventArgs dffea = new DisplayFormEventArgs();
-              dffea.FormProgId = "MMScMethod.MMScMethod_Setup_GloScr";
-              dffea.LegacyFlags = 0;
-              dffea.HelpId = 166;
-              dffea.HelpFile = "eoconf.hlp";
-              dffea.ShowPrompts = true;
-              dffea.ShortName = Resources.MMACMModel_Blocko_EOOptions_GlobalScript;
+              DisplayFormEventArgs args = new DisplayFormEventArgs();
+              args.FormProgId = "MMScMethod.MMScMethod_Setup_GloScr";
+              args.LegacyFlags = 0;
+              args.HelpId = 166;
+              args.HelpFile = "eoconf.hlp";
+              args.ShowPrompts = true;
+              args.ShortName = Resources.MMACMModel_Blocko_EOOptions_GlobalScript;
               String idpath = parentPath + "Global Scripts.";
-              dffea.Parameters.Add("Input", idpath + sCurrID + ".Input");
-              this.DisplayForm(dffea);
+              args.Parameters.Add("Input", idpath + sCurrID + ".Input");
+              this.DisplayForm(args);
             }
             else
             {
@@ -277,7 +277,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
       {
         get
         {
-          return GetValue(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate.MMComboBox3_var1_Property);
+          return GetValue(MMComboBox3_var1_Property);
         }
       }
       public static readonly CxvPropertyDeclaration MMComboBox2_var1_Property = CxvPropertyDeclaration.Register("MMComboBox2_var1", typeof(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate), new CxvMultiMapProperty
@@ -296,13 +296,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "Localscript",
             DisplayResourceKey = "MMMixer_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_Localscript",
-            Value = (object) "LOCALSCRIPT",
+            Value = "LOCALSCRIPT",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MultimapOptionScriptType",
-                Value = (object) "LOCALSCRIPT"
+                Value = "LOCALSCRIPT"
               }
             }
           },
@@ -310,13 +310,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "Globalscript",
             DisplayResourceKey = "MMMixer_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_Globalscript",
-            Value = (object) "GLOBALSCRIPT",
+            Value = "GLOBALSCRIPT",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MultimapOptionScriptType",
-                Value = (object) "GLOBALSCRIPT"
+                Value = "GLOBALSCRIPT"
               }
             }
           },
@@ -324,13 +324,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "File",
             DisplayResourceKey = "MMMixer_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_File",
-            Value = (object) "FILE",
+            Value = "FILE",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MultimapOptionScriptType",
-                Value = (object) "FILE"
+                Value = "FILE"
               }
             }
           }
@@ -340,7 +340,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
       {
         get
         {
-          return GetValue(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate.MMComboBox2_var1_Property);
+          return GetValue(MMComboBox2_var1_Property);
         }
       }
       public static readonly CxvPropertyDeclaration MMComboBox4_var1_Property = CxvPropertyDeclaration.Register("MMComboBox4_var1", typeof(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate), new CxvVariableProperty
@@ -357,7 +357,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
       {
         get
         {
-          return GetValue(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate.MMComboBox4_var1_Property);
+          return GetValue(MMComboBox4_var1_Property);
         }
       }
       public static readonly CxvPropertyDeclaration MMTextBox3_var1_Property = CxvPropertyDeclaration.Register("MMTextBox3_var1", typeof(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate), new CxvVariableProperty
@@ -369,7 +369,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
       {
         get
         {
-          return GetValue(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate.MMTextBox3_var1_Property);
+          return GetValue(MMTextBox3_var1_Property);
         }
       }
       public static readonly CxvPropertyDeclaration MMComboBox5_MultiMap_Property = CxvPropertyDeclaration.Register("MMComboBox5_MultiMap", typeof(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate), new CxvMultiMapProperty
@@ -388,13 +388,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "INIT",
             DisplayResourceKey = "MMFsplit_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_INIT",
-            Value = (object) "MMComboBox5_MultiMapOption_1",
+            Value = "MMComboBox5_MultiMapOption_1",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MMComboBox5_var1",
-                Value = (object) "INIT"
+                Value = "INIT"
               }
             }
           },
@@ -402,13 +402,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "PRESOLVE",
             DisplayResourceKey = "MMFsplit_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_PRESOLVE",
-            Value = (object) "MMComboBox5_MultiMapOption_2",
+            Value = "MMComboBox5_MultiMapOption_2",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MMComboBox5_var1",
-                Value = (object) "PRESOLVE"
+                Value = "PRESOLVE"
               }
             }
           },
@@ -416,13 +416,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "POSTSOLVE",
             DisplayResourceKey = "MMFsplit_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_POSTSOLVE",
-            Value = (object) "MMComboBox5_MultiMapOption_3",
+            Value = "MMComboBox5_MultiMapOption_3",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MMComboBox5_var1",
-                Value = (object) "POSTSOLVE"
+                Value = "POSTSOLVE"
               }
             }
           }
@@ -432,7 +432,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
       {
         get
         {
-          return GetValue(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate.MMComboBox5_MultiMap_Property);
+          return GetValue(MMComboBox5_MultiMap_Property);
         }
       }
       public static readonly CxvPropertyDeclaration ID_Property = CxvPropertyDeclaration.Register("ID", typeof(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate), new CxvPropertySelector
@@ -448,7 +448,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
                 DataPath = "@main.CC Nodes.GLOBSC.@y"
               }
             },
-            Property = (CxvPropertyBase) new CxvVariableProperty
+            Property = new CxvVariableProperty
             {
               ExposeAs = CxvVariableTypeCode.String,
               DataPath = "@main.Input.GLOBALSCRIPT.@y"
@@ -463,7 +463,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
                 DataPath = "@main.CC Nodes.LOCASC.@y"
               }
             },
-            Property = (CxvPropertyBase) new CxvVariableProperty
+            Property = new CxvVariableProperty
             {
               ExposeAs = CxvVariableTypeCode.String,
               DataPath = "@main.Input.LOCALSCRIPT.@y"
@@ -475,7 +475,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
       {
         get
         {
-          return GetValue(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate.ID_Property);
+          return GetValue(ID_Property);
         }
       }
       public static readonly CxvPropertyDeclaration MMTextBox2_var1_Property = CxvPropertyDeclaration.Register("MMTextBox2_var1", typeof(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate), new CxvVariableProperty
@@ -491,7 +491,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
       {
         get
         {
-          return GetValue(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate.MMTextBox2_var1_Property);
+          return GetValue(MMTextBox2_var1_Property);
         }
       }
     }
@@ -503,7 +503,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
     {
       get
       {
-        return GetValue(MMFsplit_Eoopti_Model_ViewModel.MMFrame1_0_state_Property);
+        return GetValue(MMFrame1_0_state_Property);
       }
     }
     public static readonly CxvPropertyDeclaration MMComboBox6_MultiMap_Property = CxvPropertyDeclaration.Register("MMComboBox6_MultiMap", typeof(MMFsplit_Eoopti_Model_ViewModel), new CxvMultiMapProperty
@@ -522,13 +522,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "Always",
             DisplayResourceKey = "MMFsplit_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_Always",
-            Value = (object) "MMComboBox6_MultiMapOption_1",
+            Value = "MMComboBox6_MultiMapOption_1",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MMComboBox6_var1",
-                Value = (object) "ALWAYS"
+                Value = "ALWAYS"
               }
             }
           },
@@ -536,13 +536,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "No model comps",
             DisplayResourceKey = "MMFsplit_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_No_model_comps",
-            Value = (object) "MMComboBox6_MultiMapOption_2",
+            Value = "MMComboBox6_MultiMapOption_2",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MMComboBox6_var1",
-                Value = (object) "IF-NO-COMPS"
+                Value = "IF-NO-COMPS"
               }
             }
           },
@@ -550,13 +550,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "Never",
             DisplayResourceKey = "MMFsplit_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_Never",
-            Value = (object) "MMComboBox6_MultiMapOption_3",
+            Value = "MMComboBox6_MultiMapOption_3",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MMComboBox6_var1",
-                Value = (object) "NEVER"
+                Value = "NEVER"
               }
             }
           }
@@ -566,7 +566,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
     {
       get
       {
-        return GetValue(MMFsplit_Eoopti_Model_ViewModel.MMComboBox6_MultiMap_Property);
+        return GetValue(MMComboBox6_MultiMap_Property);
       }
     }
     public static readonly CxvPropertyDeclaration MMLBUText10_var1_Property = CxvPropertyDeclaration.Register("MMLBUText10_var1", typeof(MMFsplit_Eoopti_Model_ViewModel), new CxvVariableProperty
@@ -577,7 +577,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
     {
       get
       {
-        return GetValue(MMFsplit_Eoopti_Model_ViewModel.MMLBUText10_var1_Property);
+        return GetValue(MMLBUText10_var1_Property);
       }
     }
     public static readonly CxvPropertyDeclaration MMComboBox8_1_MultiMap_Property = CxvPropertyDeclaration.Register("MMComboBox8_1_MultiMap", typeof(MMFsplit_Eoopti_Model_ViewModel), new CxvMultiMapProperty
@@ -596,13 +596,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "Yes",
             DisplayResourceKey = "MMFsplit_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_Yes",
-            Value = (object) "MMComboBox8_1_MultiMapOption_1",
+            Value = "MMComboBox8_1_MultiMapOption_1",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MMComboBox8_1_var1",
-                Value = (object) "YES"
+                Value = "YES"
               }
             }
           },
@@ -610,13 +610,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
           {
             Display = "No",
             DisplayResourceKey = "MMFsplit_Eoopti_Model_ViewModel__CxvMultiMapOption_Display_No",
-            Value = (object) "MMComboBox8_1_MultiMapOption_2",
+            Value = "MMComboBox8_1_MultiMapOption_2",
             Values = 
             {
               new CxvMultiMapValue
               {
                 Variable = "MMComboBox8_1_var1",
-                Value = (object) "NO"
+                Value = "NO"
               }
             }
           }
@@ -626,7 +626,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
     {
       get
       {
-        return GetValue(MMFsplit_Eoopti_Model_ViewModel.MMComboBox8_1_MultiMap_Property);
+        return GetValue(MMComboBox8_1_MultiMap_Property);
       }
     }
     public static readonly CxvPropertyDeclaration MMComboBox1_var1_Property = CxvPropertyDeclaration.Register("MMComboBox1_var1", typeof(MMFsplit_Eoopti_Model_ViewModel), new CxvVariableProperty
@@ -638,7 +638,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
     {
       get
       {
-        return GetValue(MMFsplit_Eoopti_Model_ViewModel.MMComboBox1_var1_Property);
+        return GetValue(MMComboBox1_var1_Property);
       }
     }
     public static readonly CxvPropertyDeclaration cmdAddVar_var1_Property = CxvPropertyDeclaration.Register("cmdAddVar_var1", typeof(MMFsplit_Eoopti_Model_ViewModel), new CxvCmdButtonProperty
@@ -652,7 +652,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
     {
       get
       {
-        return GetValue(MMFsplit_Eoopti_Model_ViewModel.cmdAddVar_var1_Property);
+        return GetValue(cmdAddVar_var1_Property);
       }
     }
     public static readonly CxvPropertyDeclaration grdScMeth_GridData_Property = CxvPropertyDeclaration.Register("grdScMeth_GridData", typeof(MMFsplit_Eoopti_Model_ViewModel), new CxvVectorProperty
@@ -669,7 +669,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
     {
       get
       {
-        return GetValue(MMFsplit_Eoopti_Model_ViewModel.grdScMeth_GridData_Property);
+        return GetValue(grdScMeth_GridData_Property);
       }
     }
   }

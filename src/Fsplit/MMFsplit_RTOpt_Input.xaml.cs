@@ -10,7 +10,7 @@ using System.Windows.Controls.Primitives;
 namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Fsplit
 {
     /// <summary>
-    /// Interaction logic for MMFsplit_RTOPT_Input.xaml
+    /// Interaction logic for MMFsplit_RTOpt_Input.xaml
     /// </summary>
     [System.Runtime.InteropServices.ProgId("MMFsplit.MMFsplit_RTOpt_Input")]
     public partial class MMFsplit_RTOpt_Input : MMTabPage
