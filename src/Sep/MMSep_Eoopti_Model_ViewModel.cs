@@ -339,8 +339,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep
 							ShowPrompts = true,
 							ShortName = Resources.MMACMModel_Blocko_EOOptions_LocalScript
 						};
-						var id = path + "Local Scripts.";
-						dlgArgs.Parameters.Add("Input", id + scrId + ".Input");
+						var scriptPath = path + "Local Scripts.";
+						dlgArgs.Parameters.Add("Input", scriptPath + scrId + ".Input");
 						DisplayForm(dlgArgs);
 					}
 					else
@@ -364,8 +364,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep
 							ShowPrompts = true,
 							ShortName = Resources.MMACMModel_Blocko_EOOptions_GlobalScript
 						};
-						var id = path + "Global Scripts.";
-						dlgArgs.Parameters.Add("Input", id + scrId + ".Input");
+						var scriptPath = path + "Global Scripts.";
+						dlgArgs.Parameters.Add("Input", scriptPath + scrId + ".Input");
 						DisplayForm(dlgArgs);
 					}
 					else
@@ -388,8 +388,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep
 				var col = grdScMeth_GridData as System.Collections.IList;
 				if(rowIdx >= 0 && rowIdx < col.Count - 1)
 				{
-					var type = (col[rowIdx] as MMSep_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate).ResolveViewPropertyPath("MMComboBox2_var1.Value");
-					var scrType = type as string;
+					var scrType = (col[rowIdx] as MMSep_Eoopti_Model_ViewModel.grdScMeth_GridData_ItemTemplate).ResolveViewPropertyPath("MMComboBox2_var1.Value") as string;
 					return (string.Compare(scrType, "File", StringComparison.InvariantCultureIgnoreCase) != 0);
 				}
 			}
