@@ -57,27 +57,27 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep2
         public static readonly CxvPropertyDeclaration utlred_Property = CxvPropertyDeclaration.Register("utlred", typeof(MMSep2_Input_ViewModel),
             new CxvVariableProperty { DataPath = "@main.CC Nodes.UTLRED" });
 
-        public object spec { get { return (object)GetValue(spec_Property); } }
+        public object spec { get { return GetValue(spec_Property); } }
 
-        public object flash { get { return (object)GetValue(flash_Property); } }
+        public object flash { get { return GetValue(flash_Property); } }
 
-        public object entfd { get { return (object)GetValue(entfd_Property); } }
+        public object entfd { get { return GetValue(entfd_Property); } }
 
-        public object entfls { get { return (object)GetValue(entfls_Property); } }
+        public object entfls { get { return GetValue(entfls_Property); } }
 
-        public object choice { get { return (object)GetValue(choice_Property); } }
+        public object choice { get { return GetValue(choice_Property); } }
 
-        public object entutl { get { return (object)GetValue(entutl_Property); } }
+        public object entutl { get { return GetValue(entutl_Property); } }
 
-        public object tab0_var { get { return (object)GetValue(tab0_var_Property); } }
+        public object tab0_var { get { return GetValue(tab0_var_Property); } }
 
-        public object tab1_var { get { return (object)GetValue(tab1_var_Property); } }
+        public object tab1_var { get { return GetValue(tab1_var_Property); } }
 
-        public object tab2_var { get { return (object)GetValue(tab2_var_Property); } }
+        public object tab2_var { get { return GetValue(tab2_var_Property); } }
 
-        public object tab3_var { get { return (object)GetValue(tab3_var_Property); } }
+        public object tab3_var { get { return GetValue(tab3_var_Property); } }
 
-        public object utlred { get { return (object)GetValue(utlred_Property); } }
+        public object utlred { get { return GetValue(utlred_Property); } }
     }
 
     /// <summary>

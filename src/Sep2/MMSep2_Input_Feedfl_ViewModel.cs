@@ -113,9 +113,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Mix_Split.Sep2
                 }
             });
 
-        public object spnMaxit_var1 { get => (object)GetValue(spnMaxit_var1_Property); }
-        public object MMLBUText4_var1 { get => (object)GetValue(MMLBUText4_var1_Property); }
-        public object lbtuPres_var1 { get => (object)GetValue(lbtuPres_var1_Property); }
-        public object cboPhase_MultiMap { get => (object)GetValue(cboPhase_MultiMap_Property); }
+        public object spnMaxit_var1 { get => GetValue(spnMaxit_var1_Property); }
+        public object MMLBUText4_var1 { get => GetValue(MMLBUText4_var1_Property); }
+        public object lbtuPres_var1 { get => GetValue(lbtuPres_var1_Property); }
+        public object cboPhase_MultiMap { get => GetValue(cboPhase_MultiMap_Property); }
     }
 }
